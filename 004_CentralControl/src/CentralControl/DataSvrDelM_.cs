@@ -1,0 +1,207 @@
+namespace CentralControl {
+    
+    /// <summary>
+    /// Marshalling delegate for the data service; every operation is sent as Idempotent, so the
+    /// proxy may resend the SQL text after a failure that may already have reached the server.
+    /// </summary>
+    public sealed class DataSvrDelM_ : Ice.ObjectDelM_, DataSvrDel_
+    {
+        public string ExeScalar(string strSql, System.Collections.Generic.Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing outCall__ = this.handler__.getOutgoing("ExeScalar", Ice.OperationMode.Idempotent, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = outCall__.ostr();
+                    os__.writeString(strSql);
+                }
+                catch (Ice.LocalException ex)
+                {
+                    outCall__.abort(ex);
+                }
+                bool ok__ = outCall__.invoke();
+                try
+                {
+                    if (!ok__)
+                    {
+                        try
+                        {
+                            outCall__.throwUserException();
+                        }
+                        catch (Ice.UserException ex)
+                        {
+                            throw new Ice.UnknownUserException(ex.ice_name(), ex);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = outCall__.istr();
+                    is__.startReadEncaps();
+                    string ret__;
+                    ret__ = is__.readString();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch (Ice.LocalException ex)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex, false);
+                }
+            }
+            finally
+            {
+                this.handler__.reclaimOutgoing(outCall__);
+            }
+        }
+        
+        /// <summary>
+        /// Sent as Idempotent, so a resent statement can run more than once on the server.
+        /// </summary>
+        public int ExecuteNonQuery(string strSql, System.Collections.Generic.Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing outCall__ = this.handler__.getOutgoing("ExecuteNonQuery", Ice.OperationMode.Idempotent, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = outCall__.ostr();
+                    os__.writeString(strSql);
+                }
+                catch (Ice.LocalException ex)
+                {
+                    outCall__.abort(ex);
+                }
+                bool ok__ = outCall__.invoke();
+                try
+                {
+                    if (!ok__)
+                    {
+                        try
+                        {
+                            outCall__.throwUserException();
+                        }
+                        catch (Ice.UserException ex)
+                        {
+                            throw new Ice.UnknownUserException(ex.ice_name(), ex);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = outCall__.istr();
+                    is__.startReadEncaps();
+                    int ret__;
+                    ret__ = is__.readInt();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch (Ice.LocalException ex)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex, false);
+                }
+            }
+            finally
+            {
+                this.handler__.reclaimOutgoing(outCall__);
+            }
+        }
+        
+        public int Fill(string strSql, out string[][] strResultTable, System.Collections.Generic.Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing outCall__ = this.handler__.getOutgoing("Fill", Ice.OperationMode.Idempotent, context__);
+            try
+            {
+                try
+                {
+                    IceInternal.BasicStream os__ = outCall__.ostr();
+                    os__.writeString(strSql);
+                }
+                catch (Ice.LocalException ex)
+                {
+                    outCall__.abort(ex);
+                }
+                bool ok__ = outCall__.invoke();
+                try
+                {
+                    if (!ok__)
+                    {
+                        try
+                        {
+                            outCall__.throwUserException();
+                        }
+                        catch (Ice.UserException ex)
+                        {
+                            throw new Ice.UnknownUserException(ex.ice_name(), ex);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = outCall__.istr();
+                    is__.startReadEncaps();
+                    int szA_1145;
+                    szA_1145 = is__.readSize();
+                    // Starts the sequence check with a minimum element size of 1, so a count
+                    // larger than the remaining bytes fails before the array is allocated.
+                    is__.startSeq(szA_1145, 1);
+                    // An empty sequence gives a zero-length array, never null.
+                    strResultTable = new string[szA_1145][];
+                    for (int i3A_1145 = 0; i3A_1145 < szA_1145; i3A_1145++)
+                    {
+                        // Each row is decoded by RowHelper; endElement keeps the sequence size
+                        // check in step with each row.
+                        strResultTable[i3A_1145] = RowHelper.read(is__);
+                        is__.endElement();
+                    }
+                    is__.endSeq(szA_1145);
+                    int ret__;
+                    // The int result follows the table on the wire, so it must be read after the
+                    // sequence.
+                    ret__ = is__.readInt();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch (Ice.LocalException ex)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex, false);
+                }
+            }
+            finally
+            {
+                this.handler__.reclaimOutgoing(outCall__);
+            }
+        }
+        
+        /// <summary>
+        /// Has no input parameters, so no arguments are written before invoking.
+        /// </summary>
+        public bool GetState(System.Collections.Generic.Dictionary<string, string> context__)
+        {
+            IceInternal.Outgoing outCall__ = this.handler__.getOutgoing("GetState", Ice.OperationMode.Idempotent, context__);
+            try
+            {
+                bool ok__ = outCall__.invoke();
+                try
+                {
+                    if (!ok__)
+                    {
+                        try
+                        {
+                            outCall__.throwUserException();
+                        }
+                        catch (Ice.UserException ex)
+                        {
+                            throw new Ice.UnknownUserException(ex.ice_name(), ex);
+                        }
+                    }
+                    IceInternal.BasicStream is__ = outCall__.istr();
+                    is__.startReadEncaps();
+                    bool ret__;
+                    ret__ = is__.readBool();
+                    is__.endReadEncaps();
+                    return ret__;
+                }
+                catch (Ice.LocalException ex)
+                {
+                    throw new IceInternal.LocalExceptionWrapper(ex, false);
+                }
+            }
+            finally
+            {
+                this.handler__.reclaimOutgoing(outCall__);
+            }
+        }
+    }
+}
