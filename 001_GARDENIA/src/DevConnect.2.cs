@@ -228,7 +228,7 @@ namespace GARDENIA
     /// Marshals the connection-state and RTMP target calls. Most of them take port as their first
     /// in-parameter.
     /// </summary>
-    public sealed class RtmpConfigDelegate : Ice.ObjectDelM_, rtmpcfgDel_
+    public sealed class rtmpcfgDelM_ : Ice.ObjectDelM_, rtmpcfgDel_
     {
         /// <summary>
         /// Reads the connection state as a one-byte enum. It takes no arguments.
@@ -677,7 +677,7 @@ namespace GARDENIA
     /// <summary>
     /// Marshals the UDP destination and packet-size calls.
     /// </summary>
-    public sealed class UdpConfigDelegate : Ice.ObjectDelM_, udpcfgDel_
+    public sealed class udpcfgDelM_ : Ice.ObjectDelM_, udpcfgDel_
     {
         /// <summary>
         /// Sends port and returns the destination address as text.
@@ -1237,10 +1237,10 @@ namespace GARDENIA
         }
 
         /// <summary>
-        /// Reads the slave flag as a one-byte YesNo.
+        /// Reads the slave flag as a one-byte YorN.
         /// </summary>
         public void
-        getSlaveflag(out YesNo Slaveflag,
+        getSlaveflag(out YorN Slaveflag,
                      System.Collections.Generic.Dictionary<string, string> context__)
         {    
             IceInternal.Outgoing __og = handler__.getOutgoing("getSlaveflag", Ice.OperationMode.Idempotent, context__);
@@ -1264,7 +1264,7 @@ namespace GARDENIA
                     __is.startReadEncaps();
                     // Must be read with the same argument that setSlaveflag passes to writeByte,
                     // or the flag will not round-trip.
-                    Slaveflag = (YesNo)__is.readByte(2);
+                    Slaveflag = (YorN)__is.readByte(2);
                     __is.endReadEncaps();
                 }
                 catch(Ice.LocalException __ex)
@@ -1335,7 +1335,7 @@ namespace GARDENIA
         /// Sends the slave flag as a single byte.
         /// </summary>
         public void
-        setSlaveflag(YesNo Slaveflag,
+        setSlaveflag(YorN Slaveflag,
                      System.Collections.Generic.Dictionary<string, string> context__)
         {    
             IceInternal.Outgoing __og = handler__.getOutgoing("setSlaveflag", Ice.OperationMode.Idempotent, context__);

@@ -272,6 +272,12 @@ namespace GARDENIA
     }
 
     /// <summary>
+    /// A servant implements this by deriving from portmanageDisp_ or by dispatching it itself.
+    /// </summary>
+    public interface portmanage : Ice.Object, portmanageOperations_, portmanageOperationsNC_
+    {}
+
+    /// <summary>
     /// Servant contract; each method receives the Ice Current of its request.
     /// </summary>
     public interface portmanageOperations_

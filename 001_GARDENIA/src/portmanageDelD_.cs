@@ -252,13 +252,13 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         return;
     }
     /// <summary>
-    /// Reads whether local backup is enabled on a port, as a YesNo.
+    /// Reads whether local backup is enabled on a port, as a YorN.
     /// </summary>
-    public void getLocalBackupEnable(int port, out YesNo LBflag, Dictionary<string, string> context__) {
+    public void getLocalBackupEnable(int port, out YorN LBflag, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getLocalBackupEnable", Ice.OperationMode.Idempotent, context__);
-        // YesNo.NO is the definite-assignment placeholder, not a default the device reports.
-        YesNo LBflagHolder__ = YesNo.NO;
+        // YorN.NO is the definite-assignment placeholder, not a default the device reports.
+        YorN LBflagHolder__ = YorN.NO;
         IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
@@ -321,12 +321,12 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         return;
     }
     /// <summary>
-    /// Reads the on/off switch of a port as a YesNo.
+    /// Reads the on/off switch of a port as a YorN.
     /// </summary>
-    public void getPortSwitch(int port, out YesNo swch, Dictionary<string, string> context__) {
+    public void getPortSwitch(int port, out YorN swch, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getPortSwitch", Ice.OperationMode.Idempotent, context__);
-        YesNo swchHolder__ = YesNo.NO;
+        YorN swchHolder__ = YorN.NO;
         IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
@@ -644,10 +644,10 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     /// <summary>
     /// Reads whether red/blue swap is on for a port's input.
     /// </summary>
-    public void getVinRedBlueSwapMode(int port, out YesNo flag, Dictionary<string, string> context__) {
+    public void getVinRedBlueSwapMode(int port, out YorN flag, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVinRedBlueSwapMode", Ice.OperationMode.Idempotent, context__);
-        YesNo flagHolder__ = YesNo.NO;
+        YorN flagHolder__ = YorN.NO;
         IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
@@ -710,12 +710,12 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         return;
     }
     /// <summary>
-    /// Reads the sharpness mode of a port's input as a YesNo flag.
+    /// Reads the sharpness mode of a port's input as a YorN flag.
     /// </summary>
-    public void getVinSharpnessMode(int port, out YesNo flag, Dictionary<string, string> context__) {
+    public void getVinSharpnessMode(int port, out YorN flag, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVinSharpnessMode", Ice.OperationMode.Idempotent, context__);
-        YesNo flagHolder__ = YesNo.NO;
+        YorN flagHolder__ = YorN.NO;
         IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
@@ -941,9 +941,9 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         }
     }
     /// <summary>
-    /// Enables or disables local backup on a port through a YesNo flag.
+    /// Enables or disables local backup on a port through a YorN flag.
     /// </summary>
-    public void setLocalBackupEnable(int port, YesNo LBflag, Dictionary<string, string> context__) {
+    public void setLocalBackupEnable(int port, YorN LBflag, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setLocalBackupEnable", Ice.OperationMode.Idempotent, context__);
         IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
@@ -1003,9 +1003,9 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         }
     }
     /// <summary>
-    /// Switches a port on or off through a YesNo value.
+    /// Switches a port on or off through a YorN value.
     /// </summary>
-    public void setPortSwitch(int port, YesNo swch, Dictionary<string, string> context__) {
+    public void setPortSwitch(int port, YorN swch, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setPortSwitch", Ice.OperationMode.Idempotent, context__);
         IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
@@ -1318,7 +1318,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     /// <summary>
     /// Turns red/blue swap on or off for a port's input.
     /// </summary>
-    public void setVinRedBlueSwapMode(int port, YesNo flag, Dictionary<string, string> context__) {
+    public void setVinRedBlueSwapMode(int port, YorN flag, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinRedBlueSwapMode", Ice.OperationMode.Idempotent, context__);
         IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
@@ -1378,9 +1378,9 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         }
     }
     /// <summary>
-    /// Sets the sharpness mode of a port's input through a YesNo flag.
+    /// Sets the sharpness mode of a port's input through a YorN flag.
     /// </summary>
-    public void setVinSharpnessMode(int port, YesNo flag, Dictionary<string, string> context__) {
+    public void setVinSharpnessMode(int port, YorN flag, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinSharpnessMode", Ice.OperationMode.Idempotent, context__);
         IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {

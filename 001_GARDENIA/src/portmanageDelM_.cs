@@ -330,9 +330,9 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
     }
     
     /// <summary>
-    /// Reads the local backup flag of a port as YesNo, bounds-checked against 2 on receipt.
+    /// Reads the local backup flag of a port as YorN, bounds-checked against 2 on receipt.
     /// </summary>
-    public void getLocalBackupEnable(int port, out YesNo LBflag, Dictionary<string, string> context__)
+    public void getLocalBackupEnable(int port, out YorN LBflag, Dictionary<string, string> context__)
     {
         IceInternal.Outgoing __og = handler__.getOutgoing("getLocalBackupEnable", Ice.OperationMode.Idempotent, context__);
         try
@@ -363,8 +363,8 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
                 IceInternal.BasicStream __is = __og.istr();
                 __is.startReadEncaps();
                 // The bound works like the one in getAPortState. A byte of 2 or more from the
-                // server raises a MarshalException instead of producing an undefined YesNo.
-                LBflag = (YesNo)__is.readByte(2);
+                // server raises a MarshalException instead of producing an undefined YorN.
+                LBflag = (YorN)__is.readByte(2);
                 __is.endReadEncaps();
             }
             catch(Ice.LocalException __ex)
@@ -426,9 +426,9 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
     }
     
     /// <summary>
-    /// Reads the on/off switch of a port. The reply is a single YesNo byte with a bound of 2.
+    /// Reads the on/off switch of a port. The reply is a single YorN byte with a bound of 2.
     /// </summary>
-    public void getPortSwitch(int port, out YesNo swch, Dictionary<string, string> context__)
+    public void getPortSwitch(int port, out YorN swch, Dictionary<string, string> context__)
     {
         IceInternal.Outgoing __og = handler__.getOutgoing("getPortSwitch", Ice.OperationMode.Idempotent, context__);
         try
@@ -458,7 +458,7 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
                 }
                 IceInternal.BasicStream __is = __og.istr();
                 __is.startReadEncaps();
-                swch = (YesNo)__is.readByte(2);
+                swch = (YorN)__is.readByte(2);
                 __is.endReadEncaps();
             }
             catch(Ice.LocalException __ex)
@@ -757,7 +757,7 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
     }
     
     /// <summary>
-    /// The mode is sent and received as a plain int rather than an enum, so unlike the YesNo and
+    /// The mode is sent and received as a plain int rather than an enum, so unlike the YorN and
     /// PortStatus calls nothing limits its range on this side.
     /// </summary>
     public void getVinMode(int port, out int vmode, Dictionary<string, string> context__)
@@ -859,9 +859,9 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
     }
     
     /// <summary>
-    /// Reads the red/blue swap flag as YesNo, bounds-checked against 2.
+    /// Reads the red/blue swap flag as YorN, bounds-checked against 2.
     /// </summary>
-    public void getVinRedBlueSwapMode(int port, out YesNo flag, Dictionary<string, string> context__)
+    public void getVinRedBlueSwapMode(int port, out YorN flag, Dictionary<string, string> context__)
     {
         IceInternal.Outgoing __og = handler__.getOutgoing("getVinRedBlueSwapMode", Ice.OperationMode.Idempotent, context__);
         try
@@ -891,7 +891,7 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
                 }
                 IceInternal.BasicStream __is = __og.istr();
                 __is.startReadEncaps();
-                flag = (YesNo)__is.readByte(2);
+                flag = (YorN)__is.readByte(2);
                 __is.endReadEncaps();
             }
             catch(Ice.LocalException __ex)
@@ -953,9 +953,9 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
     }
     
     /// <summary>
-    /// Reads the sharpness flag as YesNo, bounds-checked against 2.
+    /// Reads the sharpness flag as YorN, bounds-checked against 2.
     /// </summary>
-    public void getVinSharpnessMode(int port, out YesNo flag, Dictionary<string, string> context__)
+    public void getVinSharpnessMode(int port, out YorN flag, Dictionary<string, string> context__)
     {
         IceInternal.Outgoing __og = handler__.getOutgoing("getVinSharpnessMode", Ice.OperationMode.Idempotent, context__);
         try
@@ -985,7 +985,7 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
                 }
                 IceInternal.BasicStream __is = __og.istr();
                 __is.startReadEncaps();
-                flag = (YesNo)__is.readByte(2);
+                flag = (YorN)__is.readByte(2);
                 __is.endReadEncaps();
             }
             catch(Ice.LocalException __ex)
@@ -1303,10 +1303,10 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
     }
     
     /// <summary>
-    /// Turns local backup on or off for a port. The flag is checked against the YesNo bound before
+    /// Turns local backup on or off for a port. The flag is checked against the YorN bound before
     /// sending.
     /// </summary>
-    public void setLocalBackupEnable(int port, YesNo LBflag, Dictionary<string, string> context__)
+    public void setLocalBackupEnable(int port, YorN LBflag, Dictionary<string, string> context__)
     {
         IceInternal.Outgoing __og = handler__.getOutgoing("setLocalBackupEnable", Ice.OperationMode.Idempotent, context__);
         try
@@ -1403,7 +1403,7 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
     /// Switches a port on or off. A repeated call with the same value must leave the port
     /// unchanged, since the call may be resent.
     /// </summary>
-    public void setPortSwitch(int port, YesNo swch, Dictionary<string, string> context__)
+    public void setPortSwitch(int port, YorN swch, Dictionary<string, string> context__)
     {
         IceInternal.Outgoing __og = handler__.getOutgoing("setPortSwitch", Ice.OperationMode.Idempotent, context__);
         try
@@ -1412,7 +1412,7 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
             {
                 IceInternal.BasicStream __os = __og.ostr();
                 __os.writeInt(port);
-                // As with the other enum writes, a YesNo value at or above the bound of 2 fails
+                // As with the other enum writes, a YorN value at or above the bound of 2 fails
                 // here during marshaling, before the server sees it.
                 __os.writeByte((byte)swch, 2);
             }
@@ -1894,9 +1894,9 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
     }
     
     /// <summary>
-    /// Sets the red/blue swap flag. Values at or above the YesNo bound fail during marshaling.
+    /// Sets the red/blue swap flag. Values at or above the YorN bound fail during marshaling.
     /// </summary>
-    public void setVinRedBlueSwapMode(int port, YesNo flag, Dictionary<string, string> context__)
+    public void setVinRedBlueSwapMode(int port, YorN flag, Dictionary<string, string> context__)
     {
         IceInternal.Outgoing __og = handler__.getOutgoing("setVinRedBlueSwapMode", Ice.OperationMode.Idempotent, context__);
         try
@@ -1990,9 +1990,9 @@ public sealed class portmanageDelM_ : Ice.ObjectDelM_, portmanageDel_
     }
     
     /// <summary>
-    /// Sets the sharpness flag. It is checked against the YesNo bound before anything is sent.
+    /// Sets the sharpness flag. It is checked against the YorN bound before anything is sent.
     /// </summary>
-    public void setVinSharpnessMode(int port, YesNo flag, Dictionary<string, string> context__)
+    public void setVinSharpnessMode(int port, YorN flag, Dictionary<string, string> context__)
     {
         IceInternal.Outgoing __og = handler__.getOutgoing("setVinSharpnessMode", Ice.OperationMode.Idempotent, context__);
         try

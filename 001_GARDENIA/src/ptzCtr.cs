@@ -41,6 +41,12 @@ namespace GARDENIA
     }
 
     /// <summary>
+    /// The servant interface; with no ptzDisp_ generated, a servant dispatches its calls itself.
+    /// </summary>
+    public interface ptz : Ice.Object, ptzOperations_, ptzOperationsNC_
+    {}
+
+    /// <summary>
     /// Servant contract receiving the Ice Current per request.
     /// </summary>
     public interface ptzOperations_

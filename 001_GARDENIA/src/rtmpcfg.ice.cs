@@ -40,6 +40,12 @@ namespace GARDENIA
     }
     
     /// <summary>
+    /// The servant interface; with no rtmpcfgDisp_ generated, a servant dispatches its calls itself.
+    /// </summary>
+    public interface rtmpcfg : Ice.Object, rtmpcfgOperations_, rtmpcfgOperationsNC_
+    {}
+
+    /// <summary>
     /// Servant-side contract for rtmpcfg. Ice passes the Current of each dispatch as the last
     /// argument, and that Current carries the request context the caller sent.
     /// </summary>

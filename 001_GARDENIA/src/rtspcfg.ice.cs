@@ -21,6 +21,12 @@ namespace GARDENIA
     }
     
     /// <summary>
+    /// The servant interface; with no rtspcfgDisp_ generated, a servant dispatches its calls itself.
+    /// </summary>
+    public interface rtspcfg : Ice.Object, rtspcfgOperations_, rtspcfgOperationsNC_
+    {}
+
+    /// <summary>
     /// Servant-side contract for rtspcfg. Any change to a signature here must match the proxy and
     /// the Del_ interface, or dispatch breaks.
     /// </summary>

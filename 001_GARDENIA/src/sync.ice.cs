@@ -20,6 +20,12 @@ namespace GARDENIA
     }
     
     /// <summary>
+    /// The servant interface; with no syncDisp_ generated, a servant dispatches its calls itself.
+    /// </summary>
+    public interface sync : Ice.Object, syncOperations_, syncOperationsNC_
+    {}
+
+    /// <summary>
     /// Servant-side contract for sync, with Ice.Current as the trailing argument.
     /// </summary>
     public interface syncOperations_

@@ -107,6 +107,12 @@ namespace GARDENIA
     }
     
     /// <summary>
+    /// A servant implements this by deriving from systemDisp_ or by dispatching it itself.
+    /// </summary>
+    public interface system : Ice.Object, systemOperations_, systemOperationsNC_
+    {}
+
+    /// <summary>
     /// Servant-side contract for system. It keeps the same operations in the same order as
     /// systemPrx, each with Ice.Current appended.
     /// </summary>

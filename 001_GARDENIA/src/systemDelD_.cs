@@ -243,16 +243,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     }
 
     /// <summary>
-    /// Returns the servant's YesNo setting for autobootMgapp.
+    /// Returns the servant's YorN setting for autobootMgapp.
     /// </summary>
     public void
-    getAutobootMgapp(out YesNo autobootMgapp, System.Collections.Generic.Dictionary<string, string> context__)
+    getAutobootMgapp(out YorN autobootMgapp, System.Collections.Generic.Dictionary<string, string> context__)
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getAutobootMgapp", Ice.OperationMode.Idempotent, context__);
-        // YesNo.NO is only a placeholder for definite assignment. A caller never receives it
+        // YorN.NO is only a placeholder for definite assignment. A caller never receives it
         // unless the servant itself assigns it.
-        YesNo autobootMgappHolder__ = YesNo.NO;
+        YorN autobootMgappHolder__ = YorN.NO;
         IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
         {
             system servant = null;
@@ -294,14 +294,14 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     }
 
     /// <summary>
-    /// Returns the servant's YesNo setting for autoconfigVga.
+    /// Returns the servant's YorN setting for autoconfigVga.
     /// </summary>
     public void
-    getAutoconfigVga(out YesNo autoconfigVga, System.Collections.Generic.Dictionary<string, string> context__)
+    getAutoconfigVga(out YorN autoconfigVga, System.Collections.Generic.Dictionary<string, string> context__)
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getAutoconfigVga", Ice.OperationMode.Idempotent, context__);
-        YesNo autoconfigVgaHolder__ = YesNo.NO;
+        YorN autoconfigVgaHolder__ = YorN.NO;
         IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
         {
             system servant = null;
@@ -839,14 +839,14 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     }
 
     /// <summary>
-    /// Returns the playback flag as a YesNo.
+    /// Returns the playback flag as a YorN.
     /// </summary>
     public void
-    getPlaybackEnable(out YesNo PBflag, System.Collections.Generic.Dictionary<string, string> context__)
+    getPlaybackEnable(out YorN PBflag, System.Collections.Generic.Dictionary<string, string> context__)
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getPlaybackEnable", Ice.OperationMode.Idempotent, context__);
-        YesNo PBflagHolder__ = YesNo.NO;
+        YorN PBflagHolder__ = YorN.NO;
         IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
         {
             system servant = null;
@@ -1225,10 +1225,10 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     }
 
     /// <summary>
-    /// The YesNo value goes to the servant as is.
+    /// The YorN value goes to the servant as is.
     /// </summary>
     public void
-    setAutobootMgapp(YesNo autobootMgapp, System.Collections.Generic.Dictionary<string, string> context__)
+    setAutobootMgapp(YorN autobootMgapp, System.Collections.Generic.Dictionary<string, string> context__)
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setAutobootMgapp", Ice.OperationMode.Idempotent, context__);
@@ -1272,10 +1272,10 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     }
 
     /// <summary>
-    /// The YesNo value goes to the servant as is.
+    /// The YorN value goes to the servant as is.
     /// </summary>
     public void
-    setAutoconfigVga(YesNo autoconfigVga, System.Collections.Generic.Dictionary<string, string> context__)
+    setAutoconfigVga(YorN autoconfigVga, System.Collections.Generic.Dictionary<string, string> context__)
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setAutoconfigVga", Ice.OperationMode.Idempotent, context__);
@@ -1652,7 +1652,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     /// The playback flag is passed to the servant as is.
     /// </summary>
     public void
-    setPlaybackEnable(YesNo PBflag, System.Collections.Generic.Dictionary<string, string> context__)
+    setPlaybackEnable(YorN PBflag, System.Collections.Generic.Dictionary<string, string> context__)
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setPlaybackEnable", Ice.OperationMode.Idempotent, context__);

@@ -34,6 +34,12 @@ namespace GARDENIA
     }
     
     /// <summary>
+    /// The servant interface; with no udpcfgDisp_ generated, a servant dispatches its calls itself.
+    /// </summary>
+    public interface udpcfg : Ice.Object, udpcfgOperations_, udpcfgOperationsNC_
+    {}
+
+    /// <summary>
     /// Servant-side contract for udpcfg. The server receives these calls with the dispatch Current,
     /// which exposes the caller's context, identity and adapter.
     /// </summary>

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using GARDENIA;
 using Miredex.Data;
-using ETProtocol;
 
 namespace DevManage
 {

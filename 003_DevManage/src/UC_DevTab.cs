@@ -119,11 +119,11 @@ namespace DevManage
 
         private bool IsSubEnable(int port)
         {
-            if (YorN.No == m_device.m_devInfo.portCfg[port].burinParam_sub.Enable)
+            if (YorN.NO == m_device.m_devInfo.portCfg[port].burinParam_sub.Enable)
             {
                 return false;
             }
-            if (YorN.No == m_device.m_devInfo.portCfg[port].en)
+            if (YorN.NO == m_device.m_devInfo.portCfg[port].en)
             {
                 return false;
             }

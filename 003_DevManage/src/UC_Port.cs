@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Miredex.Data;
-using DevConnect;
 using GARDENIA;
 
 namespace DevManage
@@ -64,13 +63,13 @@ namespace DevManage
 
         private bool YorN2Bool(YorN value)
         {
-            // Any value other than YorN_Y maps to false.
-            return (value == YorN.YorN_Y)? true : false;
+            // Any value other than YorN.YES maps to false.
+            return (value == YorN.YES)? true : false;
         }
 
         private YorN Bool2YorN(bool value)
         {
-            return (value ? YorN.YorN_Y : YorN.YorN_N);
+            return (value ? YorN.YES : YorN.NO);
         }
 
         public bool GetInfo(ref DeviceInfo info)
@@ -98,13 +97,13 @@ namespace DevManage
 
             //embedded audio
             if (0 == (int)combAudioChannel.SelectedIndex)
-                info.portCfg[nPort].auSwch = AudioType.AudioRight;
+                info.portCfg[nPort].auSwch = AudioType.MONOR;
             else if (1 == (int)combAudioChannel.SelectedIndex)
-                info.portCfg[nPort].auSwch = AudioType.AudioMono;
+                info.portCfg[nPort].auSwch = AudioType.NONE;
             else if (2 == (int)combAudioChannel.SelectedIndex)
-                info.portCfg[nPort].auSwch = AudioType.AudioStereo;
+                info.portCfg[nPort].auSwch = AudioType.STEREO;
             else if (3 == (int)combAudioChannel.SelectedIndex)
-                info.portCfg[nPort].auSwch = AudioType.AudioLeft;
+                info.portCfg[nPort].auSwch = AudioType.MONOL;
             
             //encode frame rate
             info.videoEncParam[nPort].outputfps = Convert.ToInt32(txtEncFrmRate.Text);
@@ -125,32 +124,32 @@ namespace DevManage
             info.portCfg[nPort].burinParam_tm.coordinateX = Convert.ToInt32(txtTmXCrdnt.Text);
             info.portCfg[nPort].burinParam_tm.coordinateY = Convert.ToInt32(txtTmYCrdnt.Text);
             if (0 == (int)combSubAlignX.SelectedIndex)
-                info.portCfg[nPort].burinParam_sub.XAlign = AlignMode.SXLeft;
+                info.portCfg[nPort].burinParam_sub.XAlign = AlignMode.LeftAlign;
             else if (1 == (int)combSubAlignX.SelectedIndex)
-                info.portCfg[nPort].burinParam_sub.XAlign = AlignMode.SXRight;
+                info.portCfg[nPort].burinParam_sub.XAlign = AlignMode.RightAlign;
             else if (2 == (int)combSubAlignX.SelectedIndex)
-                info.portCfg[nPort].burinParam_sub.XAlign = AlignMode.SXCenter;
+                info.portCfg[nPort].burinParam_sub.XAlign = AlignMode.CenterAlign;
 
             if (0 == (int)combSubAlignY.SelectedIndex)
-                info.portCfg[nPort].burinParam_sub.YAlign = AlignMode.SYTop;
+                info.portCfg[nPort].burinParam_sub.YAlign = AlignMode.TopAlign;
             else if (1 == (int)combSubAlignY.SelectedIndex)
-                info.portCfg[nPort].burinParam_sub.YAlign = AlignMode.SYBottom;                
+                info.portCfg[nPort].burinParam_sub.YAlign = AlignMode.BottomAlign;                
             else if (2 == (int)combSubAlignY.SelectedIndex)
-                info.portCfg[nPort].burinParam_sub.YAlign = AlignMode.SYCenter;
+                info.portCfg[nPort].burinParam_sub.YAlign = AlignMode.CenterAlign;
 
             if (0 == (int)combTmAlignX.SelectedIndex)
-                info.portCfg[nPort].burinParam_tm.XAlign = AlignMode.SXLeft;
+                info.portCfg[nPort].burinParam_tm.XAlign = AlignMode.LeftAlign;
             else if (1 == (int)combTmAlignX.SelectedIndex)
-                info.portCfg[nPort].burinParam_tm.XAlign = AlignMode.SXRight;
+                info.portCfg[nPort].burinParam_tm.XAlign = AlignMode.RightAlign;
             else if (2 == (int)combTmAlignX.SelectedIndex)
-                info.portCfg[nPort].burinParam_tm.XAlign = AlignMode.SXCenter;
+                info.portCfg[nPort].burinParam_tm.XAlign = AlignMode.CenterAlign;
 
             if (0 == (int)combTmAlignY.SelectedIndex)
-                info.portCfg[nPort].burinParam_tm.YAlign = AlignMode.SYTop;
+                info.portCfg[nPort].burinParam_tm.YAlign = AlignMode.TopAlign;
             else if (1 == (int)combTmAlignY.SelectedIndex)
-                info.portCfg[nPort].burinParam_tm.YAlign = AlignMode.SYBottom;
+                info.portCfg[nPort].burinParam_tm.YAlign = AlignMode.BottomAlign;
             else if (2 == (int)combTmAlignY.SelectedIndex)
-                info.portCfg[nPort].burinParam_tm.YAlign = AlignMode.SYCenter;           
+                info.portCfg[nPort].burinParam_tm.YAlign = AlignMode.CenterAlign;           
             
             info.portCfg[nPort].burninUnicode = txtSubtitle.Text;
             // burninImgNum is filled with the subtitle length in characters.
@@ -223,13 +222,13 @@ namespace DevManage
             txtAudioBitrate.Text = info.videoEncParam[nPort].abitrate.ToString();
 
             //embedded audio
-            if (AudioType.AudioRight == portCfg.auSwch)
+            if (AudioType.MONOR == portCfg.auSwch)
                 combAudioChannel.SelectedIndex = 0;
-            else if (AudioType.AudioMono == portCfg.auSwch)
+            else if (AudioType.NONE == portCfg.auSwch)
                 combAudioChannel.SelectedIndex = 1;
-            else if (AudioType.AudioStereo == portCfg.auSwch)
+            else if (AudioType.STEREO == portCfg.auSwch)
                 combAudioChannel.SelectedIndex = 2;
-            else if (AudioType.AudioLeft == portCfg.auSwch)
+            else if (AudioType.MONOL == portCfg.auSwch)
                 combAudioChannel.SelectedIndex = 3;
 
             //camera ID
@@ -240,59 +239,59 @@ namespace DevManage
 
             // A value that is neither Y nor N leaves the check box unchanged. The same holds for
             // the align radio buttons and the combo mappings below.
-            if (YorN.YorN_Y == portCfg.burinParam_tm.Enable)
+            if (YorN.YES == portCfg.burinParam_tm.Enable)
                 checkTime.Checked = true;
-            else if (YorN.YorN_N == portCfg.burinParam_tm.Enable)
+            else if (YorN.NO == portCfg.burinParam_tm.Enable)
                 checkTime.Checked = false;
 
-            if (YorN.YorN_Y == portCfg.burinParam_sub.AutoAlign)
+            if (YorN.YES == portCfg.burinParam_sub.AutoAlign)
             {
                 rdioBtn_autoAlignSub.Checked = true;
                 rdioBtn_manualAlignSub.Checked = false;
             }
-            else if (YorN.YorN_N == portCfg.burinParam_sub.AutoAlign)
+            else if (YorN.NO == portCfg.burinParam_sub.AutoAlign)
             {
                 rdioBtn_autoAlignSub.Checked = false;
                 rdioBtn_manualAlignSub.Checked = true;
             }
 
-            if (YorN.YorN_Y == portCfg.burinParam_tm.AutoAlign)
+            if (YorN.YES == portCfg.burinParam_tm.AutoAlign)
             {
                 rdioBtn_autoAlignTm.Checked = true;
                 rdioBtn_manualAlignTm.Checked = false;
             }
-            else if (YorN.YorN_N == portCfg.burinParam_tm.AutoAlign)
+            else if (YorN.NO == portCfg.burinParam_tm.AutoAlign)
             {
                 rdioBtn_autoAlignTm.Checked = false;
                 rdioBtn_manualAlignTm.Checked = true;
             }
 
-            if ((int)AlignMode.SXLeft == (int)portCfg.burinParam_sub.XAlign)
+            if ((int)AlignMode.LeftAlign == (int)portCfg.burinParam_sub.XAlign)
                 combSubAlignX.SelectedIndex = 0;
-            else if ((int)AlignMode.SXRight == (int)portCfg.burinParam_sub.XAlign)
+            else if ((int)AlignMode.RightAlign == (int)portCfg.burinParam_sub.XAlign)
                 combSubAlignX.SelectedIndex = 1;
-            else if ((int)AlignMode.SXCenter == (int)portCfg.burinParam_sub.XAlign)
+            else if ((int)AlignMode.CenterAlign == (int)portCfg.burinParam_sub.XAlign)
                 combSubAlignX.SelectedIndex = 2;
 
-            if ((int)AlignMode.SYTop == (int)portCfg.burinParam_sub.YAlign)
+            if ((int)AlignMode.TopAlign == (int)portCfg.burinParam_sub.YAlign)
                 combSubAlignY.SelectedIndex = 0;
-            else if ((int)AlignMode.SYBottom == (int)portCfg.burinParam_sub.YAlign)
+            else if ((int)AlignMode.BottomAlign == (int)portCfg.burinParam_sub.YAlign)
                 combSubAlignY.SelectedIndex = 1;
-            else if ((int)AlignMode.SYCenter == (int)portCfg.burinParam_sub.YAlign)
+            else if ((int)AlignMode.CenterAlign == (int)portCfg.burinParam_sub.YAlign)
                 combSubAlignY.SelectedIndex = 2;
 
-            if ((int)AlignMode.SXLeft == (int)portCfg.burinParam_tm.XAlign)
+            if ((int)AlignMode.LeftAlign == (int)portCfg.burinParam_tm.XAlign)
                 combTmAlignX.SelectedIndex = 0;
-            else if ((int)AlignMode.SXRight == (int)portCfg.burinParam_tm.XAlign)
+            else if ((int)AlignMode.RightAlign == (int)portCfg.burinParam_tm.XAlign)
                 combTmAlignX.SelectedIndex = 1;
-            else if ((int)AlignMode.SXCenter == (int)portCfg.burinParam_tm.XAlign)
+            else if ((int)AlignMode.CenterAlign == (int)portCfg.burinParam_tm.XAlign)
                 combTmAlignX.SelectedIndex = 2;
 
-            if ((int)AlignMode.SYTop == (int)portCfg.burinParam_tm.YAlign)
+            if ((int)AlignMode.TopAlign == (int)portCfg.burinParam_tm.YAlign)
                 combTmAlignY.SelectedIndex = 0;
-            else if ((int)AlignMode.SYBottom == (int)portCfg.burinParam_tm.YAlign)
+            else if ((int)AlignMode.BottomAlign == (int)portCfg.burinParam_tm.YAlign)
                 combTmAlignY.SelectedIndex = 1;
-            else if ((int)AlignMode.SYCenter == (int)portCfg.burinParam_tm.YAlign)
+            else if ((int)AlignMode.CenterAlign == (int)portCfg.burinParam_tm.YAlign)
                 combTmAlignY.SelectedIndex = 2;
             
             txtSubtitle.Text = portCfg.burninUnicode;

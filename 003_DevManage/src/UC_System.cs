@@ -26,26 +26,26 @@ namespace DevManage
             info.rtmpCfg.fmsIp = this.txtBx_RtmpServerIP.Text.Trim();
             info.udpCfg[0].destIp = this.txtBx_UdpServerIP.Text.Trim();
             info.rtspCfg.serverIp = this.txtBx_RtspServerIP.Text.Trim();
-            // The playback, autoboot, autoconfig and flip check boxes map to YorN.Yes when checked
-            // and to YorN.No when not.
-            info.playbackFlag = (true == ckBx_enPlayback.Checked) ? GARDENIA.YorN.Yes : GARDENIA.YorN.No;
+            // The playback, autoboot, autoconfig and flip check boxes map to YorN.YES when checked
+            // and to YorN.NO when not.
+            info.playbackFlag = (true == ckBx_enPlayback.Checked) ? GARDENIA.YorN.YES : GARDENIA.YorN.NO;
             info.nFmsFormat = this.combFMSFormat.SelectedIndex;
             // If the text is not a number, ntpSyncCycle becomes 0. ValidInput is the step that
             // keeps this text between 60 and 3600.
             int.TryParse(this.txtNtpSyncCycle.Text, out info.ntpSyncCycle);
-            info.autobootMgapp = (true == checkAutobootMgapp.Checked) ? GARDENIA.YorN.Yes : GARDENIA.YorN.No;//自动启动
-            info.autoconfigVga = (true == checkAutoconfigVga.Checked) ? GARDENIA.YorN.Yes : GARDENIA.YorN.No;//自动配置
+            info.autobootMgapp = (true == checkAutobootMgapp.Checked) ? GARDENIA.YorN.YES : GARDENIA.YorN.NO;//自动启动
+            info.autoconfigVga = (true == checkAutoconfigVga.Checked) ? GARDENIA.YorN.YES : GARDENIA.YorN.NO;//自动配置
             //字号
             if (0 == cmBx_fntSize.SelectedIndex) info.fontsize = 2;
             else if (1 == cmBx_fntSize.SelectedIndex) info.fontsize = 3;
             // 采样率
-            if (0 == cmBx_smpRt.SelectedIndex) info.audioEncParam.samplerate = (int)GARDENIA.AudioSampleRate.GARDENIA_AUDIO_SAMPLE_RATE_8K;
-            else if (1 == cmBx_smpRt.SelectedIndex) info.audioEncParam.samplerate = (int)GARDENIA.AudioSampleRate.GARDENIA_AUDIO_SAMPLE_RATE_16K;
-            else if (2 == cmBx_smpRt.SelectedIndex) info.audioEncParam.samplerate = (int)GARDENIA.AudioSampleRate.GARDENIA_AUDIO_SAMPLE_RATE_32K;
-            else if (3 == cmBx_smpRt.SelectedIndex) info.audioEncParam.samplerate = (int)GARDENIA.AudioSampleRate.GARDENIA_AUDIO_SAMPLE_RATE_48K;
+            if (0 == cmBx_smpRt.SelectedIndex) info.audioEncParam.samplerate = (int)GARDENIA.AudioSampleRate.S8K;
+            else if (1 == cmBx_smpRt.SelectedIndex) info.audioEncParam.samplerate = (int)GARDENIA.AudioSampleRate.S16K;
+            else if (2 == cmBx_smpRt.SelectedIndex) info.audioEncParam.samplerate = (int)GARDENIA.AudioSampleRate.S32K;
+            else if (3 == cmBx_smpRt.SelectedIndex) info.audioEncParam.samplerate = (int)GARDENIA.AudioSampleRate.S48K;
             //VBR
-            if (0 == cmBx_vbr.SelectedIndex) info.vbrEn = GARDENIA.YorN.Yes;
-            else if (1 == cmBx_vbr.SelectedIndex) info.vbrEn = GARDENIA.YorN.No;
+            if (0 == cmBx_vbr.SelectedIndex) info.vbrEn = GARDENIA.YorN.YES;
+            else if (1 == cmBx_vbr.SelectedIndex) info.vbrEn = GARDENIA.YorN.NO;
             //云台协议
             info.ptzParam.PTZProtocol = this.cmBx_PtzPrtco.SelectedIndex;
             //RS端口
@@ -56,9 +56,9 @@ namespace DevManage
             int.TryParse(txtBx_rsBR.Text, out info.ptzParam.RSbaudrate);
             // Example: tilt checked and the others unchecked gives PanFliped No, TiltFliped Yes
             // and ZoomFliped No.
-            info.ptzflipCfg.PanFliped = (true == this.chkBx_panflip.Checked) ? GARDENIA.YorN.Yes : GARDENIA.YorN.No;
-            info.ptzflipCfg.TiltFliped = (true == this.chkBx_tiltflip.Checked) ? GARDENIA.YorN.Yes : GARDENIA.YorN.No;
-            info.ptzflipCfg.ZoomFliped = (true == this.chkBx_zmflip.Checked) ? GARDENIA.YorN.Yes : GARDENIA.YorN.No;
+            info.ptzflipCfg.PanFliped = (true == this.chkBx_panflip.Checked) ? GARDENIA.YorN.YES : GARDENIA.YorN.NO;
+            info.ptzflipCfg.TiltFliped = (true == this.chkBx_tiltflip.Checked) ? GARDENIA.YorN.YES : GARDENIA.YorN.NO;
+            info.ptzflipCfg.ZoomFliped = (true == this.chkBx_zmflip.Checked) ? GARDENIA.YorN.YES : GARDENIA.YorN.NO;
             //字号
             if (0 == cmBx_fntSize.SelectedIndex)
             {
@@ -104,8 +104,8 @@ namespace DevManage
             this.txtBx_UdpServerIP.Text = info.udpCfg[0].destIp;
             this.combFMSFormat.SelectedIndex = info.nFmsFormat;
             this.txtNtpSyncCycle.Text = info.ntpSyncCycle.ToString();
-            this.checkAutobootMgapp.Checked = (GARDENIA.YorN.Yes == info.autobootMgapp);
-            this.checkAutoconfigVga.Checked = (GARDENIA.YorN.Yes == info.autoconfigVga);
+            this.checkAutobootMgapp.Checked = (GARDENIA.YorN.YES == info.autobootMgapp);
+            this.checkAutoconfigVga.Checked = (GARDENIA.YorN.YES == info.autoconfigVga);
             this.comboBoxAudioInputMode.SelectedIndex = info.audioInputMode;
             this.comboBoxAudioOutputMode.SelectedIndex = info.audioOutputMode;
             this.comboBoxEncodeProfile.SelectedIndex = info.encodeProfile;
@@ -114,11 +114,11 @@ namespace DevManage
             this.trackBarEncodeQPLevel.Value = info.encodeQPLevel;
 
             //存储录像
-            if (GARDENIA.YorN.Yes == info.playbackFlag)
+            if (GARDENIA.YorN.YES == info.playbackFlag)
             {
                 ckBx_enPlayback.Checked = true;
             }
-            else if (GARDENIA.YorN.No == info.playbackFlag)
+            else if (GARDENIA.YorN.NO == info.playbackFlag)
             {
                 ckBx_enPlayback.Checked = false;
             }
@@ -136,26 +136,26 @@ namespace DevManage
             //采样率
             switch ((GARDENIA.AudioSampleRate)info.audioEncParam.samplerate)
             {
-                case GARDENIA.AudioSampleRate.GARDENIA_AUDIO_SAMPLE_RATE_8K:
+                case GARDENIA.AudioSampleRate.S8K:
                     cmBx_smpRt.SelectedIndex = 0;
                     break;
-                case GARDENIA.AudioSampleRate.GARDENIA_AUDIO_SAMPLE_RATE_16K:
+                case GARDENIA.AudioSampleRate.S16K:
                     cmBx_smpRt.SelectedIndex = 1;
                     break;
-                case GARDENIA.AudioSampleRate.GARDENIA_AUDIO_SAMPLE_RATE_32K:
+                case GARDENIA.AudioSampleRate.S32K:
                     cmBx_smpRt.SelectedIndex = 2;
                     break;
-                case GARDENIA.AudioSampleRate.GARDENIA_AUDIO_SAMPLE_RATE_48K:
+                case GARDENIA.AudioSampleRate.S48K:
                     cmBx_smpRt.SelectedIndex = 3;
                     break;
                 default: break;
             }
             //码流模式
-            if (GARDENIA.YorN.Yes == info.vbrEn)
+            if (GARDENIA.YorN.YES == info.vbrEn)
             {
                 cmBx_vbr.SelectedIndex = 0;
             }
-            else if (GARDENIA.YorN.No == info.vbrEn)
+            else if (GARDENIA.YorN.NO == info.vbrEn)
             {
                 cmBx_vbr.SelectedIndex = 1;
             }
@@ -177,29 +177,29 @@ namespace DevManage
             //波特率
             this.txtBx_rsBR.Text = info.ptzParam.RSbaudrate.ToString();
             //PTZ翻转
-            if (GARDENIA.YorN.Yes == info.ptzflipCfg.PanFliped)
+            if (GARDENIA.YorN.YES == info.ptzflipCfg.PanFliped)
             {
                 chkBx_panflip.Checked = true;
             }
-            else if (GARDENIA.YorN.No == info.ptzflipCfg.PanFliped)
+            else if (GARDENIA.YorN.NO == info.ptzflipCfg.PanFliped)
             {
                 chkBx_panflip.Checked = false;
             }
 
-            if (GARDENIA.YorN.Yes == info.ptzflipCfg.TiltFliped)
+            if (GARDENIA.YorN.YES == info.ptzflipCfg.TiltFliped)
             {
                 chkBx_tiltflip.Checked = true;
             }
-            else if (GARDENIA.YorN.No == info.ptzflipCfg.TiltFliped)
+            else if (GARDENIA.YorN.NO == info.ptzflipCfg.TiltFliped)
             {
                 chkBx_tiltflip.Checked = false;
             }
 
-            if (GARDENIA.YorN.Yes == info.ptzflipCfg.ZoomFliped)
+            if (GARDENIA.YorN.YES == info.ptzflipCfg.ZoomFliped)
             {
                 chkBx_zmflip.Checked = true;
             }
-            else if (GARDENIA.YorN.No == info.ptzflipCfg.ZoomFliped)
+            else if (GARDENIA.YorN.NO == info.ptzflipCfg.ZoomFliped)
             {
                 chkBx_zmflip.Checked = false;
             }
@@ -318,19 +318,19 @@ namespace DevManage
             // protocol counts once, however many ports use it.
             for (int i = 0; i < 3; i++)
             {
-                if(m_device.m_devInfo.portCfg[i].en == GARDENIA.YorN.No)
+                if(m_device.m_devInfo.portCfg[i].en == GARDENIA.YorN.NO)
                     continue;
                 switch ((int)(m_device.m_devInfo.portCfg[i].spType))
                 {
-                    case (int)(GARDENIA.StreamProtocol.GARDENIA_STREAM_PROTOCOL_RTMP):
+                    case (int)(GARDENIA.StreamingProtocol.RTMP):
                         {
                             anyRTMP = true;
                         }break;
-                    case (int)(GARDENIA.StreamProtocol.GARDENIA_STREAM_PROTOCOL_UDP):
+                    case (int)(GARDENIA.StreamingProtocol.UDP):
                         {
                             anyUdp = true;
                         } break;
-                    case (int)(GARDENIA.StreamProtocol.GARDENIA_STREAM_PROTOCOL_RTSP):
+                    case (int)(GARDENIA.StreamingProtocol.RTSP):
                         {
                             anyRTSP = true;
                         } break;

@@ -20,18 +20,18 @@ namespace DevManage
         /// <summary>
         /// PC4额mode集合
         /// </summary>
-        public static readonly VinMode[] vModesPort0 = { VinMode.VIN_MODE_RGB, VinMode.VIN_MODE_COLORD, VinMode.VIN_MODE_HDSDI, VinMode.VIN_MODE_HDMI, VinMode.VIN_MODE_DVI_I, VinMode.VIN_MODE_DVI_D };
-        public static readonly VinMode[] vModesPort1 = { VinMode.VIN_MODE_AV, VinMode.VIN_MODE_SVIDEO };
-        public static readonly VinMode[] vModesPort2 = { VinMode.VIN_MODE_AV, VinMode.VIN_MODE_SVIDEO };
+        public static readonly VinMode[] vModesPort0 = { VinMode.RGB, VinMode.YUV, VinMode.HDSDI, VinMode.HDMI, VinMode.DVII, VinMode.DVID };
+        public static readonly VinMode[] vModesPort1 = { VinMode.AV, VinMode.SVIDEO };
+        public static readonly VinMode[] vModesPort2 = { VinMode.AV, VinMode.SVIDEO };
         //端口和model的关系
         public static readonly VinMode[][] vModesPorts = { vModesPort0, vModesPort1, vModesPort2 };
 
         /// <summary>
         /// PC4额EDID format 集合
         /// </summary>
-        public static readonly VideoFormat[] vFmtsRGB = { VideoFormat.VFMT_640x480,VideoFormat.VFMT_800x600,VideoFormat.VFMT_1024x768,
-                                                        VideoFormat.VFMT_1280x720,VideoFormat.VFMT_1280x1024,VideoFormat.VFMT_1440x900};
-        public static readonly VideoFormat[] vFmtsYUV = { VideoFormat.VFMT_720P50, VideoFormat.VFMT_720P, VideoFormat.VFMT_1080I, VideoFormat.VFMT_1080I50, VideoFormat.VFMT_1080P30 };
+        public static readonly VideoFormat[] vFmtsRGB = { VideoFormat.VGA,VideoFormat.SVGA,VideoFormat.XGA,
+                                                        VideoFormat.HD720,VideoFormat.SXGA,VideoFormat.WXGAPLUS};
+        public static readonly VideoFormat[] vFmtsYUV = { VideoFormat.V720p50, VideoFormat.V720p, VideoFormat.V1080i, VideoFormat.V1080i50, VideoFormat.V1080p30 };
         /// <summary>
         /// This is the same array instance as vFmtsYUV, not a copy. It must be declared after
         /// vFmtsYUV, because static initializers run in text order and an earlier one would read
@@ -42,15 +42,15 @@ namespace DevManage
         /// The six RGB formats followed by the five YUV formats in the same order, so indices 0 to
         /// 5 match vFmtsRGB.
         /// </summary>
-        public static readonly VideoFormat[] vFmtsDVI = {VideoFormat.VFMT_640x480,VideoFormat.VFMT_800x600,VideoFormat.VFMT_1024x768,
-                                                        VideoFormat.VFMT_1280x720,VideoFormat.VFMT_1280x1024,VideoFormat.VFMT_1440x900,
-                                                        VideoFormat.VFMT_720P50, VideoFormat.VFMT_720P, VideoFormat.VFMT_1080I, VideoFormat.VFMT_1080I50, VideoFormat.VFMT_1080P30};
+        public static readonly VideoFormat[] vFmtsDVI = {VideoFormat.VGA,VideoFormat.SVGA,VideoFormat.XGA,
+                                                        VideoFormat.HD720,VideoFormat.SXGA,VideoFormat.WXGAPLUS,
+                                                        VideoFormat.V720p50, VideoFormat.V720p, VideoFormat.V1080i, VideoFormat.V1080i50, VideoFormat.V1080p30};
         /// <summary>
         /// readonly fixes only the reference, so an element write shows through every alias and
         /// every mode sharing the array.
         /// </summary>
         public static readonly VideoFormat[] vFmtsHDMI = vFmtsDVI;
-        public static readonly VideoFormat[] vFmtsAV = { VideoFormat.VFMT_PAL, VideoFormat.VFMT_NTSC };
+        public static readonly VideoFormat[] vFmtsAV = { VideoFormat.PAL, VideoFormat.NTSC };
         public static readonly VideoFormat[] vFmtsSVIDEO = vFmtsAV;
 
         // 视频显示模式名称字段
@@ -66,19 +66,19 @@ namespace DevManage
         /// </summary>
         static VideoType()
         {
-            dicVModeName.Add(VinMode.VIN_MODE_AV, "AV"); dicVModeName.Add(VinMode.VIN_MODE_SVIDEO, "S-Video"); dicVModeName.Add(VinMode.VIN_MODE_COLORD, "色差");
-            dicVModeName.Add(VinMode.VIN_MODE_RGB, "RGB"); dicVModeName.Add(VinMode.VIN_MODE_HDSDI, "SDI"); dicVModeName.Add(VinMode.VIN_MODE_HDMI, "HDMI");
-            dicVModeName.Add(VinMode.VIN_MODE_DVI_I, "DVI-I"); dicVModeName.Add(VinMode.VIN_MODE_DVI_D, "DVI-D");
+            dicVModeName.Add(VinMode.AV, "AV"); dicVModeName.Add(VinMode.SVIDEO, "S-Video"); dicVModeName.Add(VinMode.YUV, "色差");
+            dicVModeName.Add(VinMode.RGB, "RGB"); dicVModeName.Add(VinMode.HDSDI, "SDI"); dicVModeName.Add(VinMode.HDMI, "HDMI");
+            dicVModeName.Add(VinMode.DVII, "DVI-I"); dicVModeName.Add(VinMode.DVID, "DVI-D");
 
-            dicVFmtName.Add(VideoFormat.VFMT_PAL, "PAL"); dicVFmtName.Add(VideoFormat.VFMT_NTSC, "NTSC"); 
-            dicVFmtName.Add(VideoFormat.VFMT_720P, "720p"); dicVFmtName.Add(VideoFormat.VFMT_720P50, "720p50"); dicVFmtName.Add(VideoFormat.VFMT_1080I, "1080i");
-            dicVFmtName.Add(VideoFormat.VFMT_1080I50, "1080i50"); dicVFmtName.Add(VideoFormat.VFMT_1080P30, "1080p30"); dicVFmtName.Add(VideoFormat.VFMT_320x240, "320x240");
-            dicVFmtName.Add(VideoFormat.VFMT_640x480, "640x480"); dicVFmtName.Add(VideoFormat.VFMT_800x600, "800x600"); dicVFmtName.Add(VideoFormat.VFMT_1024x768, "1024x768");
-            dicVFmtName.Add(VideoFormat.VFMT_1280x720, "1280x720"); dicVFmtName.Add(VideoFormat.VFMT_1280x1024, "1280x1024"); dicVFmtName.Add(VideoFormat.VFMT_1440x900, "1440x900");
+            dicVFmtName.Add(VideoFormat.PAL, "PAL"); dicVFmtName.Add(VideoFormat.NTSC, "NTSC"); 
+            dicVFmtName.Add(VideoFormat.V720p, "720p"); dicVFmtName.Add(VideoFormat.V720p50, "720p50"); dicVFmtName.Add(VideoFormat.V1080i, "1080i");
+            dicVFmtName.Add(VideoFormat.V1080i50, "1080i50"); dicVFmtName.Add(VideoFormat.V1080p30, "1080p30"); dicVFmtName.Add(VideoFormat.QVGA, "320x240");
+            dicVFmtName.Add(VideoFormat.VGA, "640x480"); dicVFmtName.Add(VideoFormat.SVGA, "800x600"); dicVFmtName.Add(VideoFormat.XGA, "1024x768");
+            dicVFmtName.Add(VideoFormat.HD720, "1280x720"); dicVFmtName.Add(VideoFormat.SXGA, "1280x1024"); dicVFmtName.Add(VideoFormat.WXGAPLUS, "1440x900");
 
-            dicVModeVFmt.Add(VinMode.VIN_MODE_AV, vFmtsAV); dicVModeVFmt.Add(VinMode.VIN_MODE_SVIDEO, vFmtsSVIDEO); dicVModeVFmt.Add(VinMode.VIN_MODE_COLORD, vFmtsYUV);
-            dicVModeVFmt.Add(VinMode.VIN_MODE_RGB, vFmtsRGB); dicVModeVFmt.Add(VinMode.VIN_MODE_HDSDI, vFmtsHDSDI); dicVModeVFmt.Add(VinMode.VIN_MODE_HDMI, vFmtsHDMI);
-            dicVModeVFmt.Add(VinMode.VIN_MODE_DVI_I, vFmtsDVI); dicVModeVFmt.Add(VinMode.VIN_MODE_DVI_D, vFmtsDVI);
+            dicVModeVFmt.Add(VinMode.AV, vFmtsAV); dicVModeVFmt.Add(VinMode.SVIDEO, vFmtsSVIDEO); dicVModeVFmt.Add(VinMode.YUV, vFmtsYUV);
+            dicVModeVFmt.Add(VinMode.RGB, vFmtsRGB); dicVModeVFmt.Add(VinMode.HDSDI, vFmtsHDSDI); dicVModeVFmt.Add(VinMode.HDMI, vFmtsHDMI);
+            dicVModeVFmt.Add(VinMode.DVII, vFmtsDVI); dicVModeVFmt.Add(VinMode.DVID, vFmtsDVI);
         }
         #endregion
 
@@ -134,7 +134,7 @@ namespace DevManage
             return -1;
         }
         /// <summary>
-        /// Same search over formats; VFMT_720P in vFmtsDVI gives 7.
+        /// Same search over formats; V720p in vFmtsDVI gives 7.
         /// </summary>
         public static int GetVFmtIndex(VideoFormat[] vFmt, VideoFormat fmt)
         {

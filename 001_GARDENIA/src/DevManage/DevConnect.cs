@@ -109,7 +109,7 @@ namespace DevManage
             #endregion
         }
 
-        public GARDENIA.DeviceInfo m_devInfo = new DeviceInfo();
+        public DeviceInfo m_devInfo = new DeviceInfo();
 
         /// <summary>
         /// Fills the shared m_devInfo from one live connection. Results from different devices
@@ -176,9 +176,8 @@ namespace DevManage
                             conn.m_twowayEncodeCfg.getVEncodeParam(i, out m_devInfo.videoEncParam[i]);
                             conn.m_twowayEncodeCfg.getStreamingProtocol(i, out m_devInfo.portCfg[i].spType);
                             // Protocol values come off the device one higher than stored here (see
-                            // PortCfg.spType, "SPType + 1"), so the stored value is one lower.
-                            // SetInfo passes spType back unchanged, so after a read-then-write the
-                            // device receives a value one lower than it reported.
+                            // PortCfg.spType, "SPType + 1"), so the stored value is one lower;
+                            // SetInfo adds the one back.
                             --m_devInfo.portCfg[i].spType;
                             // The device reports bitrates in units 1024 times larger than what is
                             // kept in m_devInfo; e.g. 2097152 from the device is stored as 2048.
@@ -299,7 +298,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.GetInfo(IceConn).EX ip={0},msg={1}", conn.m_strIP, ex.Message), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.GetInfo(IceConn).EX ip={0},msg={1}", conn.m_strIP, ex.Message), LogLevel.LOG_ERROR);
             }
 
             return false;
@@ -370,14 +369,13 @@ namespace DevManage
 
                         for (int i = 0; i < 4; i++)
                         {
-                            // This multiplies the stored values in place, so m_devInfo keeps the
-                            // device-side units after the call. A second SetInfo without a fresh
-                            // GetInfo in between multiplies again: 2048 becomes 2097152 on the
-                            // first call and 2147483648 on the second, which overflows Int32.
-                            m_devInfo.videoEncParam[i].vbitrate *= N_BITRATE;
-                            m_devInfo.videoEncParam[i].abitrate *= N_BITRATE;
-                            conn.m_twowayEncodeCfg.setVEncodeParam(i, m_devInfo.videoEncParam[i]);
-                            conn.m_twowayEncodeCfg.setStreamingProtocol(i, m_devInfo.portCfg[i].spType);
+                            // The device takes bitrates in units 1024 times larger; a scaled copy
+                            // is sent, so m_devInfo keeps the values shown in the form.
+                            GARDENIA.VideoEncParam videoEncParam = m_devInfo.videoEncParam[i];
+                            videoEncParam.vbitrate *= N_BITRATE;
+                            videoEncParam.abitrate *= N_BITRATE;
+                            conn.m_twowayEncodeCfg.setVEncodeParam(i, videoEncParam);
+                            conn.m_twowayEncodeCfg.setStreamingProtocol(i, m_devInfo.portCfg[i].spType + 1);
                         }
                     }
                     catch
@@ -490,7 +488,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.SetInfo().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.SetInfo().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.LOG_ERROR);
                 return false;
             }
 
@@ -513,7 +511,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.Setsystemtime().EX ip={0},msg={1}", strIp, ex.Message), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.Setsystemtime().EX ip={0},msg={1}", strIp, ex.Message), LogLevel.LOG_ERROR);
             }
 
             return true;
@@ -534,7 +532,7 @@ namespace DevManage
             // from strDeviceId reaches the query.
             if (!long.TryParse(strDeviceId, out deviceId))
             {
-                Logger.Log(String.Format("Device.GetInfo(DBConnection, String).InvalidId deviceID={0}", strDeviceId), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.GetInfo(DBConnection, String).InvalidId deviceID={0}", strDeviceId), LogLevel.LOG_ERROR);
                 return;
             }
 
@@ -557,7 +555,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.GetInfo(DBConnection, String).EX msg={0},deviceID={1}", ex.Message, strDeviceId), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.GetInfo(DBConnection, String).EX msg={0},deviceID={1}", ex.Message, strDeviceId), LogLevel.LOG_ERROR);
             }
         }
 
@@ -572,7 +570,7 @@ namespace DevManage
                 long deviceId;
                 if (!long.TryParse(strDeviceId, out deviceId))
                 {
-                    Logger.Log(String.Format("Device.SetInfo().InvalidId deviceId={0}", strDeviceId), LogLevel.ERROR);
+                    Logger.Log(String.Format("Device.SetInfo().InvalidId deviceId={0}", strDeviceId), LogLevel.LOG_ERROR);
                     return false;
                 }
 
@@ -586,7 +584,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.SetInfo().EX msg={0},deviceId={1}", ex.Message, strDeviceId), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.SetInfo().EX msg={0},deviceId={1}", ex.Message, strDeviceId), LogLevel.LOG_ERROR);
             }
 
             return false;
@@ -642,7 +640,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.GetCheckSum().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.GetCheckSum().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.LOG_ERROR);
             }
 
             return false;
@@ -669,7 +667,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.getConState().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.getConState().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.LOG_ERROR);
             }
             return false;
         }       
@@ -686,7 +684,7 @@ namespace DevManage
             {
                 if (!GetConn(strIp, out conn))
                 {
-                    Logger.Log(String.Format("Device.Save().GetDeviceConnnect Failue IP={0}", strIp), LogLevel.ERROR);
+                    Logger.Log(String.Format("Device.Save().GetDeviceConnnect Failue IP={0}", strIp), LogLevel.LOG_ERROR);
                     return false;
                 }
 
@@ -695,11 +693,11 @@ namespace DevManage
             }
             catch (Ice.TimeoutException)//Ice连接超时
             {
-                Logger.Log(String.Format("Device.Save().TimeOut,IP={0}", strIp), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.Save().TimeOut,IP={0}", strIp), LogLevel.LOG_ERROR);
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.Save().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.Save().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.LOG_ERROR);
             }
             #endregion
 
@@ -724,7 +722,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.Reboot().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.Reboot().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.LOG_ERROR);
             }
             #endregion
 
@@ -754,7 +752,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.GetDeviceVer().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.GetDeviceVer().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.LOG_ERROR);
             }
             #endregion
             return false;
@@ -781,7 +779,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.GetUpdatePhase().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.GetUpdatePhase().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.LOG_ERROR);
             }
             #endregion
             return false;
@@ -805,7 +803,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.Update().EX msg={0},IP={1},UpdatePath={2},updateFile={3}", ex.Message, strIp, strUpdatePath, strUpdateFile), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.Update().EX msg={0},IP={1},UpdatePath={2},updateFile={3}", ex.Message, strIp, strUpdatePath, strUpdateFile), LogLevel.LOG_ERROR);
             }
             #endregion
 
@@ -856,7 +854,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.GetPortState().EX {0}", ex.Message), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.GetPortState().EX {0}", ex.Message), LogLevel.LOG_ERROR);
             }
             #endregion
 
@@ -901,7 +899,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.SetCmpntClrOnthefly().EX {0}", ex.Message), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.SetCmpntClrOnthefly().EX {0}", ex.Message), LogLevel.LOG_ERROR);
             }
 
             return false;
@@ -922,7 +920,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.SetCmpstClrOnthefly().EX {0}", ex.Message), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.SetCmpstClrOnthefly().EX {0}", ex.Message), LogLevel.LOG_ERROR);
             }
 
             return false;
@@ -952,7 +950,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.ApplyAudioLevel().EX {0}", ex.Message), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.ApplyAudioLevel().EX {0}", ex.Message), LogLevel.LOG_ERROR);
             }
 
             #endregion
@@ -982,7 +980,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.ApplyPictureQuality().EX {0}", ex.Message), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.ApplyPictureQuality().EX {0}", ex.Message), LogLevel.LOG_ERROR);
             }
 
             #endregion
@@ -1009,7 +1007,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.ApplyVinLocalBackupAction().EX {0}", ex.Message), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.ApplyVinLocalBackupAction().EX {0}", ex.Message), LogLevel.LOG_ERROR);
             }
 
             #endregion
@@ -1036,7 +1034,7 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.ApplyVinStreamAction().EX {0}", ex.Message), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.ApplyVinStreamAction().EX {0}", ex.Message), LogLevel.LOG_ERROR);
             }
 
             #endregion
@@ -1063,25 +1061,13 @@ namespace DevManage
             }
             catch (Exception ex)
             {
-                Logger.Log(String.Format("Device.ApplyVinStreamAction().EX {0}", ex.Message), LogLevel.ERROR);
+                Logger.Log(String.Format("Device.ApplyVinPictureQuality().EX {0}", ex.Message), LogLevel.LOG_ERROR);
             }
 
             #endregion
 
             return false;
         }
-    }
-
-
-    /// <summary>
-    /// GetConn reuses LIVE connections and reconnects PEACE ones; WAKE and STOP make it fail.
-    /// </summary>
-    public enum ConnState
-    {
-        WAKE,
-        LIVE,
-        STOP,
-        PEACE
     }
 
 
@@ -1144,8 +1130,8 @@ namespace DevManage
         public Int32 subtitlesWidth;  // 字幕宽
 
         /// <summary>
-        /// Holds the device value, one higher than SPType: UDP is 1, RTSP 2, RTMP 3. GetInfo
-        /// subtracts one after reading.
+        /// The device value is one higher than SPType: UDP is 1, RTSP 2, RTMP 3. GetInfo
+        /// subtracts one after reading and SetInfo adds it back.
         /// </summary>
         public Int32 spType;        //SPType + 1        
 

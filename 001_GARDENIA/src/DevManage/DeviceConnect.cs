@@ -4,6 +4,9 @@ using System;
 namespace DevManage
 {
     //设备连接状态
+    /// <summary>
+    /// GetConn reuses LIVE connections and reconnects PEACE ones; WAKE and STOP make it fail.
+    /// </summary>
     public enum ConnState
     { 
         PEACE=0,//充实
@@ -165,7 +168,7 @@ namespace DevManage
                     catch (Ice.ObjectNotExistException ex)
                     {
                        m_strLastError = string.Format("Client.Start().ICE接口system对象不存在 ip={0},ex={1}", strIP,ex.Message);
-                       Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.NORMAL);
+                       Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.LOG_INFO);
                     }
 
 
@@ -180,7 +183,7 @@ namespace DevManage
                     {
                        
                         m_strLastError = string.Format("Client.Start().ICE接口encodecfg对象不存在 ip={0},ex={1}", strIP, ex.Message);
-                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.NORMAL);
+                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.LOG_INFO);
                     }
 
 
@@ -193,7 +196,7 @@ namespace DevManage
                     {
 
                         m_strLastError = string.Format("Client.Start().ICE接口portmanage对象不存在 ip={0},ex={1}", strIP, ex.Message);
-                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.NORMAL);
+                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.LOG_INFO);
                     }
 
   
@@ -206,7 +209,7 @@ namespace DevManage
                     catch (Ice.ObjectNotExistException ex)
                     {
                         m_strLastError = string.Format("Client.Start().ICE接口ptz对象不存在 ip={0},ex={1}", strIP, ex.Message);
-                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.NORMAL);
+                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.LOG_INFO);
                     }
      
 
@@ -217,7 +220,7 @@ namespace DevManage
                     catch (Ice.ObjectNotExistException ex)
                     {
                         m_strLastError = string.Format("Client.Start().ICE接口rtmpcfg对象不存在 ip={0},ex={1}", strIP, ex.Message);
-                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.NORMAL);
+                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.LOG_INFO);
                     }
        
 
@@ -228,7 +231,7 @@ namespace DevManage
                     catch (Ice.ObjectNotExistException ex)
                     {
                         m_strLastError = string.Format("Client.Start().ICE接口rtspcfg对象不存在 ip={0},ex={1}", strIP, ex.Message);
-                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.NORMAL);
+                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.LOG_INFO);
                     }
 
                     try
@@ -238,7 +241,7 @@ namespace DevManage
                     catch (Ice.ObjectNotExistException ex)
                     {
                         m_strLastError = string.Format("Client.Start().ICE接口udpcfg对象不存在 ip={0},ex={1}", strIP, ex.Message);
-                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.NORMAL);
+                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.LOG_INFO);
                     }
              
 
@@ -249,7 +252,7 @@ namespace DevManage
                     catch (Ice.ObjectNotExistException ex)
                     {
                         m_strLastError = string.Format("Client.Start().ICE接口sync对象不存在,ip={0},ex={1}", strIP,ex.Message);
-                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.NORMAL);//增加错误记录
+                        Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.LOG_INFO);//增加错误记录
                     }
                 }
                 
@@ -268,12 +271,12 @@ namespace DevManage
             catch (Ice.ConnectionRefusedException ex)
             {
                 m_strLastError = string.Format("Client.Start().ex ip={0},msg=ConnectionRefused.{1}", strIP, ex.Message);
-                Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.NORMAL);
+                Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.LOG_INFO);
             }
             catch(Exception ex)
             {
                 m_strLastError = string.Format("Client.Start().ex ip={0},msg={1}", strIP, ex.Message);
-                Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.NORMAL);
+                Miredex.Data.Logger.Log(m_strLastError, Miredex.Data.LogLevel.LOG_INFO);
             }
 
             Miredex.Data.Logger.Log(string.Format("Client.Start().Failue ip={0}", strIP));

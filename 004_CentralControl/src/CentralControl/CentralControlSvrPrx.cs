@@ -19,6 +19,12 @@ namespace CentralControl
     }
 
     /// <summary>
+    /// The servant interface; with no CentralControlSvrDisp_ generated, a servant dispatches its calls itself.
+    /// </summary>
+    public interface CentralControlSvr : Ice.Object, CentralControlSvrOperations_, CentralControlSvrOperationsNC_
+    {}
+
+    /// <summary>
     /// Servant-side signatures: each takes Ice.Current in place of a context map.
     /// </summary>
     public interface CentralControlSvrOperations_

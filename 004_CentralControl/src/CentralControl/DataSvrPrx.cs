@@ -32,6 +32,12 @@ namespace CentralControl
     }
 
     /// <summary>
+    /// The servant interface; with no DataSvrDisp_ generated, a servant dispatches its calls itself.
+    /// </summary>
+    public interface DataSvr : Ice.Object, DataSvrOperations_, DataSvrOperationsNC_
+    {}
+
+    /// <summary>
     /// Servant-side versions of the DataSvr operations, each taking Ice.Current.
     /// </summary>
     public interface DataSvrOperations_

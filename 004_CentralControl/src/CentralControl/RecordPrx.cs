@@ -133,6 +133,12 @@ namespace CentralControl
     }
 
     /// <summary>
+    /// A servant implements this by deriving from RecordDisp_ or by dispatching it itself.
+    /// </summary>
+    public interface Record : Ice.Object, RecordOperations_, RecordOperationsNC_
+    {}
+
+    /// <summary>
     /// Servant-side Record operations. RecordDisp_ declares these same signatures as abstract
     /// methods for servants to implement.
     /// </summary>

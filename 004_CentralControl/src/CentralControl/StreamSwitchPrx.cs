@@ -28,6 +28,12 @@ namespace CentralControl
     }
 
     /// <summary>
+    /// The servant interface; with no StreamSwitchDisp_ generated, a servant dispatches its calls itself.
+    /// </summary>
+    public interface StreamSwitch : Ice.Object, StreamSwitchOperations_, StreamSwitchOperationsNC_
+    {}
+
+    /// <summary>
     /// Servant-side StreamSwitch operations, each taking Ice.Current.
     /// </summary>
     public interface StreamSwitchOperations_
