@@ -319,6 +319,28 @@ namespace Tests
         }
 
         [Fact]
+        public void AFailedSubtitleUploadStopsTheApply()
+        {
+            using(DeviceHost host = Env.Device())
+            {
+                string before = host.CurrentSettings.Describe();
+                Ui.Run(() =>
+                {
+                    UC_DevTab tab = new UC_DevTab();
+                    tab.RefreshTab(host.Address);
+                    Ui.Field<CheckBox>(Ui.Field<UC_Port>(tab, "ucPort2"), "checkSubtitle").Checked = true;
+                    using(Boxes boxes = new Boxes(DialogResult.OK))
+                    {
+                        Ui.Click(Ui.Field<Button>(tab, "btnApply"));
+                        Assert.Single(boxes.Texts);
+                        Assert.EndsWith("ftp://" + host.Address + "/", boxes.Texts[0]);
+                    }
+                });
+                Assert.Equal(before, host.CurrentSettings.Describe());
+            }
+        }
+
+        [Fact]
         public void FetchMp4OpensTheDevicesFtpFolder()
         {
             string dir = Env.TempDir(), args = Path.Combine(dir, "args");

@@ -171,8 +171,11 @@ namespace Tests
             process = Process.Start(new ProcessStartInfo("/usr/bin/python3", string.Format("\"{0}\" \"{1}\"", Path.Combine(Env.Repo, "stubs/ftp/ftpd.py"), Root))
             {
                 UseShellExecute = false,
-                RedirectStandardOutput = true
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
             });
+            process.BeginOutputReadLine();
+            process.BeginErrorReadLine();
             for(int i = 0; i < 100; i++)
             {
                 try

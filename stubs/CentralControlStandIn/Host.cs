@@ -52,11 +52,6 @@ namespace CentralControlStandIn
                     connectionString = DEFAULT_CONNECTION_STRING;
                 }
 
-                // The Ice stand-in listens with ReuseAddress, which under Mono lets a second
-                // listener share a port; refuse to start beside a server that already answers.
-                checkPortFree(host, MAIN_PORT);
-                checkPortFree(host, STREAM_SWITCH_PORT);
-
                 Ice.Communicator ic = Ice.Util.initialize();
                 DataSvrI gardenia = new DataSvrI(connectionString);
                 DataSvrI web = new DataSvrI(connectionString);
@@ -86,35 +81,6 @@ namespace CentralControlStandIn
                 communicator_ = ic;
                 dataSvrGardenia_ = gardenia;
                 dataSvrWeb_ = web;
-            }
-        }
-
-        private static void checkPortFree(string host, int port)
-        {
-            IPAddress a;
-            if(host == "localhost" || host == "0.0.0.0" || !IPAddress.TryParse(host, out a))
-            {
-                a = IPAddress.Loopback;
-            }
-            using(Socket s = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
-            {
-                bool answered = false;
-                try
-                {
-                    IAsyncResult r = s.BeginConnect(new IPEndPoint(a, port), null, null);
-                    if(r.AsyncWaitHandle.WaitOne(500))
-                    {
-                        s.EndConnect(r);
-                        answered = true;
-                    }
-                }
-                catch(System.Net.Sockets.SocketException)
-                {
-                }
-                if(answered)
-                {
-                    throw new Ice.SocketException(string.Format("cannot listen on {0}:{1}: a server already listens there", host, port));
-                }
             }
         }
 

@@ -64,7 +64,6 @@ namespace DeviceStandIn
             }
             address_ = address;
             state_ = new DeviceState(DeviceSettings.Factory(address));
-            RebootGraceMilliseconds = 200;
             RebootDowntimeMilliseconds = 300;
         }
 
@@ -74,13 +73,6 @@ namespace DeviceStandIn
             get { return state_.output; }
             set { state_.output = value; }
         }
-
-        /// <summary>
-        /// After a reboot request, how long the host waits before destroying the communicator, so
-        /// that the reply to reboot is out first: the Ice stand-in's destroy() waits for dispatches
-        /// to return, but a reply is sent only after its dispatch has returned.
-        /// </summary>
-        public int RebootGraceMilliseconds { get; set; }
 
         /// <summary>How long the device stays away during a reboot.</summary>
         public int RebootDowntimeMilliseconds { get; set; }
@@ -340,11 +332,6 @@ namespace DeviceStandIn
                     reboot = rebootRequested_ && !stopRequested_;
                     rebootRequested_ = false;
                 }
-                if(reboot)
-                {
-                    // The reboot dispatch has returned, but its reply may still be on its way out.
-                    stopEvent_.WaitOne(RebootGraceMilliseconds);
-                }
                 ic.destroy();
                 lock(mutex_)
                 {
@@ -368,12 +355,6 @@ namespace DeviceStandIn
         /// <summary>A communicator whose adapter serves the device interfaces on address, active.</summary>
         private Ice.Communicator listen(string address)
         {
-            // The Ice stand-in binds with ReuseAddress, which under Mono lets a second listener
-            // share the port; refuse rather than split the connections with another device.
-            if(inUse(address))
-            {
-                throw new Ice.SocketException(string.Format("cannot listen on {0}:{1}: something listens there already", address, Port));
-            }
             Ice.Communicator ic = Ice.Util.initialize();
             try
             {
@@ -435,30 +416,7 @@ namespace DeviceStandIn
             return current;
         }
 
-        /// <summary>True when a connection to address:Port is taken within a second.</summary>
-        private static bool inUse(string address)
-        {
-            Socket s = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-            try
-            {
-                IAsyncResult ar = s.BeginConnect(new IPEndPoint(IPAddress.Parse(address), Port), null, null);
-                if(!ar.AsyncWaitHandle.WaitOne(1000))
-                {
-                    return false;
-                }
-                s.EndConnect(ar);
-                return true;
-            }
-            catch(SocketException)
-            {
-                return false;
-            }
-            finally
-            {
-                s.Close();
-            }
-        }
-
+        /// <summary>Whether address is an IPv4 address of this machine (every 127.x.y.z is).</summary>
         private static bool canBind(string address)
         {
             if(!DeviceSettings.IsHostAddress(address))
