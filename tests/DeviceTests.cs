@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
 using DevManage;
@@ -198,6 +199,26 @@ namespace Tests
             finally
             {
                 silent.Stop();
+            }
+        }
+
+        [Fact]
+        public void ADeviceThatStopsAnsweringTimesOut()
+        {
+            string log = Env.Log(), address = Env.NewAddress();
+            Process p = Process.Start(new ProcessStartInfo("mono", "DeviceStandIn.exe " + address) { UseShellExecute = false, RedirectStandardOutput = true });
+            try
+            {
+                p.StandardOutput.ReadLine();
+                Device d = new Device();
+                Assert.True(d.GetInfo(address));
+                Process.Start("kill", "-STOP " + p.Id).WaitForExit();
+                Assert.False(d.Save(address));
+                Assert.Contains("Device.Save().TimeOut,IP=" + address, Env.Read(log));
+            }
+            finally
+            {
+                p.Kill();
             }
         }
 

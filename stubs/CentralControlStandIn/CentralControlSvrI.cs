@@ -6,13 +6,11 @@ using System;
 
 namespace CentralControlStandIn
 {
-    public class CentralControlSvrI : Ice.ObjectImpl, CentralControl.CentralControlSvr
+    public class CentralControlSvrI : PlainServant, CentralControl.CentralControlSvr
     {
-        public static new string[] ids__ =
+        public CentralControlSvrI() : base("::CentralControl::CentralControlSvr")
         {
-            "::CentralControl::CentralControlSvr",
-            "::Ice::Object"
-        };
+        }
 
         #region Operations
 
@@ -43,36 +41,6 @@ namespace CentralControlStandIn
         #endregion
 
         #region Dispatch
-
-        public override bool ice_isA(string s)
-        {
-            return Array.IndexOf(ids__, s) >= 0;
-        }
-
-        public override bool ice_isA(string s, Ice.Current current__)
-        {
-            return Array.IndexOf(ids__, s) >= 0;
-        }
-
-        public override string[] ice_ids()
-        {
-            return ids__;
-        }
-
-        public override string[] ice_ids(Ice.Current current__)
-        {
-            return ids__;
-        }
-
-        public override string ice_id()
-        {
-            return ids__[0];
-        }
-
-        public override string ice_id(Ice.Current current__)
-        {
-            return ids__[0];
-        }
 
         public override Ice.DispatchStatus dispatch__(IceInternal.Incoming inS__, Ice.Current current__)
         {

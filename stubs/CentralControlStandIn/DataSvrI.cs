@@ -8,20 +8,14 @@ using System.Globalization;
 
 namespace CentralControlStandIn
 {
-    public class DataSvrI : Ice.ObjectImpl, CentralControl.DataSvr
+    public class DataSvrI : PlainServant, CentralControl.DataSvr
     {
-        public static new string[] ids__ =
-        {
-            "::CentralControl::DataSvr",
-            "::Ice::Object"
-        };
-
         private readonly string connectionString_;
         // DBConnection shares one command and adapter between calls, so calls take this lock.
         private readonly object mutex_ = new object();
         private readonly Miredex.Data.DBConnection db_ = new Miredex.Data.DBConnection();
 
-        public DataSvrI(string connectionString)
+        public DataSvrI(string connectionString) : base("::CentralControl::DataSvr")
         {
             connectionString_ = connectionString;
         }
@@ -149,36 +143,6 @@ namespace CentralControlStandIn
         #endregion
 
         #region Dispatch
-
-        public override bool ice_isA(string s)
-        {
-            return Array.IndexOf(ids__, s) >= 0;
-        }
-
-        public override bool ice_isA(string s, Ice.Current current__)
-        {
-            return Array.IndexOf(ids__, s) >= 0;
-        }
-
-        public override string[] ice_ids()
-        {
-            return ids__;
-        }
-
-        public override string[] ice_ids(Ice.Current current__)
-        {
-            return ids__;
-        }
-
-        public override string ice_id()
-        {
-            return ids__[0];
-        }
-
-        public override string ice_id(Ice.Current current__)
-        {
-            return ids__[0];
-        }
 
         public override Ice.DispatchStatus dispatch__(IceInternal.Incoming inS__, Ice.Current current__)
         {

@@ -6,13 +6,11 @@ using System;
 
 namespace CentralControlStandIn
 {
-    public class StreamSwitchI : Ice.ObjectImpl, CentralControl.StreamSwitch
+    public class StreamSwitchI : PlainServant, CentralControl.StreamSwitch
     {
-        public static new string[] ids__ =
+        public StreamSwitchI() : base("::CentralControl::StreamSwitch")
         {
-            "::CentralControl::StreamSwitch",
-            "::Ice::Object"
-        };
+        }
 
         private readonly object mutex_ = new object();
         // The kept publish parameters; null when none are kept.
@@ -84,36 +82,6 @@ namespace CentralControlStandIn
         #endregion
 
         #region Dispatch
-
-        public override bool ice_isA(string s)
-        {
-            return Array.IndexOf(ids__, s) >= 0;
-        }
-
-        public override bool ice_isA(string s, Ice.Current current__)
-        {
-            return Array.IndexOf(ids__, s) >= 0;
-        }
-
-        public override string[] ice_ids()
-        {
-            return ids__;
-        }
-
-        public override string[] ice_ids(Ice.Current current__)
-        {
-            return ids__;
-        }
-
-        public override string ice_id()
-        {
-            return ids__[0];
-        }
-
-        public override string ice_id(Ice.Current current__)
-        {
-            return ids__[0];
-        }
 
         public override Ice.DispatchStatus dispatch__(IceInternal.Incoming inS__, Ice.Current current__)
         {
