@@ -69,7 +69,7 @@ namespace Tests
             timer.Interval = 50;
             timer.Tick += delegate
             {
-                foreach(Form f in new List<Form>(Application.OpenForms.Cast()))
+                foreach(Form f in new System.Collections.ArrayList(Application.OpenForms))
                 {
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if(text != null && f.Visible)
@@ -86,17 +86,6 @@ namespace Tests
         {
             timer.Stop();
             timer.Dispose();
-        }
-    }
-
-    static class FormsExtensions
-    {
-        public static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach(Form f in forms)
-            {
-                yield return f;
-            }
         }
     }
 

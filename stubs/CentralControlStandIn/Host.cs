@@ -20,17 +20,6 @@ namespace CentralControlStandIn
         private DataSvrI dataSvrGardenia_;
         private DataSvrI dataSvrWeb_;
 
-        public bool IsRunning
-        {
-            get
-            {
-                lock(mutex_)
-                {
-                    return communicator_ != null;
-                }
-            }
-        }
-
         /// <summary>
         /// Creates both adapters, adds the servants and starts listening on host. Throws
         /// Ice.SocketException when a port cannot be listened on.

@@ -64,7 +64,6 @@ namespace DeviceStandIn
             }
             address_ = address;
             state_ = new DeviceState(DeviceSettings.Factory(address));
-            RebootDowntimeMilliseconds = 300;
         }
 
         /// <summary>Where the device prints what it does; Console.Out unless set.</summary>
@@ -75,7 +74,7 @@ namespace DeviceStandIn
         }
 
         /// <summary>How long the device stays away during a reboot.</summary>
-        public int RebootDowntimeMilliseconds { get; set; }
+        private const int RebootDowntimeMilliseconds = 300;
 
         /// <summary>The identities served.</summary>
         public string[] Interfaces
@@ -87,11 +86,6 @@ namespace DeviceStandIn
         public string Address
         {
             get { lock(mutex_) { return address_; } }
-        }
-
-        public bool IsListening
-        {
-            get { lock(mutex_) { return listening_; } }
         }
 
         /// <summary>The number of reboots completed (the adapter listening again).</summary>
@@ -116,11 +110,6 @@ namespace DeviceStandIn
         public string SystemTime
         {
             get { lock(state_.mutex) { return state_.systemTime; } }
-        }
-
-        public UpdateState UpdateState
-        {
-            get { lock(state_.mutex) { return state_.updateState; } }
         }
 
         /// <summary>The firmware image of the last finished update, or null.</summary>

@@ -22,7 +22,6 @@ namespace DeviceStandIn
         internal UpdateState updateState = UpdateState.NORMAL;
         internal int updateGeneration;
         internal byte[] firmware;
-        internal string firmwareSource;
 
         private readonly object printMutex_ = new object();
         private TextWriter output_ = System.Console.Out;

@@ -87,7 +87,6 @@ namespace DeviceStandIn
                     return;
                 }
                 state.firmware = image;
-                state.firmwareSource = uri.ToString();
             }
             stage(state, generation, UpdateState.FINISHED, "update finished");
         }

@@ -276,20 +276,6 @@ namespace IceInternal
             return readByte() != 0;
         }
 
-        public void writeShort(short v)
-        {
-            put((byte)v);
-            put((byte)(v >> 8));
-        }
-
-        public short readShort()
-        {
-            need(2);
-            short v = (short)(buf_[pos_] | buf_[pos_ + 1] << 8);
-            pos_ += 2;
-            return v;
-        }
-
         public void writeInt(int v)
         {
             expand(4);

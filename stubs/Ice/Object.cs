@@ -15,9 +15,7 @@ namespace Ice
 
     public enum DispatchStatus
     {
-        DispatchOK,
-        DispatchUserException,
-        DispatchAsync
+        DispatchOK
     }
 
     public class Identity
