@@ -1,4 +1,7 @@
+using System;
 using System.Data;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using CentralControl;
 using DataSvr = Miredex.CCSvr.DataSvr;
@@ -11,6 +14,70 @@ namespace Tests
     /// <summary>The central control client library (004) against the central control stand-in.</summary>
     public class CentralControlTests
     {
+        /// <summary>
+        /// Passes the traffic of port 11131 on an address of its own to the server at target; once
+        /// DropNextReply is set, the next bytes from the server are dropped and that connection is
+        /// closed, as when a connection fails after the server has run a request.
+        /// </summary>
+        private sealed class Relay : IDisposable
+        {
+            public readonly string Address = Env.NewAddress();
+            public volatile bool DropNextReply;
+            private readonly TcpListener listener;
+
+            public Relay(string target)
+            {
+                listener = new TcpListener(IPAddress.Parse(Address), 11131);
+                listener.Start();
+                new Thread(() =>
+                {
+                    try
+                    {
+                        while(true)
+                        {
+                            TcpClient client = listener.AcceptTcpClient();
+                            TcpClient server = new TcpClient(target, 11131);
+                            Pump(client, server, false);
+                            Pump(server, client, true);
+                        }
+                    }
+                    catch(Exception)
+                    {
+                    }
+                }) { IsBackground = true }.Start();
+            }
+
+            private void Pump(TcpClient from, TcpClient to, bool replies)
+            {
+                new Thread(() =>
+                {
+                    byte[] buffer = new byte[65536];
+                    try
+                    {
+                        int n;
+                        while((n = from.GetStream().Read(buffer, 0, buffer.Length)) > 0 && !(replies && DropNextReply))
+                        {
+                            to.GetStream().Write(buffer, 0, n);
+                        }
+                    }
+                    catch(Exception)
+                    {
+                    }
+                    if(replies)
+                    {
+                        DropNextReply = false;
+                    }
+                    from.Close();
+                    to.Close();
+                }) { IsBackground = true }.Start();
+            }
+
+            public void Dispose()
+            {
+                listener.Stop();
+            }
+        }
+
         private static CentralControlStandIn.Host Start(string address)
         {
             CentralControlStandIn.Host host = new CentralControlStandIn.Host();
@@ -38,6 +105,15 @@ namespace Tests
                 Assert.Equal("a", dt.Rows[0]["name"]);
                 Assert.Equal(0, data.Fill("select * from t_cc where id = 9", out dt));
                 Assert.Equal(-1, data.ExecuteNonQuery("select from nowhere"));
+                using(Relay relay = new Relay(address))
+                {
+                    DataSvr lost = new DataSvr();
+                    Assert.True(lost.Open(relay.Address, DataSvr.DATASVR_GARDENIA));
+                    relay.DropNextReply = true;
+                    Assert.Equal(-1, lost.ExecuteNonQuery("insert into t_cc values (3, 'c')"));
+                    lost.Close();
+                }
+                Assert.Equal("1", data.ExeScalar("select count(*) from t_cc where id = 3"));
                 Assert.True(data.Open(address, DataSvr.DATASVR_WEB));
                 Assert.Equal("a", data.ExeScalar("select name from t_cc where id = 1"));
                 data.Close();

@@ -75,12 +75,12 @@ namespace Tests
         public void ExecProcRunsAStoredProcedure()
         {
             DBConnection db = Table();
-            db.ExecuteNonQuery("create or replace procedure t_data_add() language sql as $$ insert into t_data values (3, 'three', '') $$");
-            db.ExecProc("t_data_add", null);
+            db.ExecuteNonQuery("create or replace procedure t_data_add(x int) language sql as $$ insert into t_data values (x, 'three', '') $$");
+            db.ExecProc("t_data_add", new[] { new SqlParameter("@x", 3) });
             Assert.True(db.IsSuccess());
-            db.ExecProc("t_data_add", new[] { new SqlParameter("@x", 1) });
+            db.ExecProc("t_data_add", new[] { new SqlParameter("@x", 4) });
             Assert.True(db.IsSuccess());
-            Assert.Equal("2", db.ExeScalar("select count(*) from t_data where id = 3"));
+            Assert.Equal("3,4", db.ExeScalar("select string_agg(id::text, ',' order by id) from t_data where id > 2"));
             db.ExecProc("no_such_procedure", null);
             Assert.False(db.IsSuccess());
         }

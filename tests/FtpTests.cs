@@ -69,6 +69,28 @@ namespace Tests
             string sub = Path.Combine(Env.TempDir(), "sub.dot");
             Assert.Equal(1, Tools.processSub("AB", 2, 16, "127.0.0.1", sub));
             Assert.Equal(2 * 16 * 16 / 8, File.ReadAllBytes(Path.Combine(ftp.Root, "data", "sub.dot")).Length);
+            Assert.Equal(0, Tools.processSub("AB", 2, 16, Env.NewAddress(), sub));
+
+            // At fontsize 24 a single-byte glyph is 36 bytes; glyph n of this font is 36 bytes of n.
+            byte[] asc = new byte[128 * 36];
+            for(int i = 0; i < asc.Length; i++)
+            {
+                asc[i] = (byte)(i / 36);
+            }
+            File.WriteAllBytes("ASC24", asc);
+            File.WriteAllBytes("HZK24", new byte[0]);
+            try
+            {
+                Assert.Equal(1, Tools.processSub("A", 1, 24, "127.0.0.1", sub));
+                byte[] dot = File.ReadAllBytes(Path.Combine(ftp.Root, "data", "sub.dot"));
+                Assert.Equal(72, dot.Length);
+                Assert.All(new System.ArraySegment<byte>(dot, 0, 36), b => Assert.Equal(65, b));
+            }
+            finally
+            {
+                File.Delete("ASC24");
+                File.Delete("HZK24");
+            }
         }
 
         [Fact]

@@ -19,17 +19,17 @@ namespace Tests
                 TextBox t = new TextBox();
                 using(Boxes boxes = new Boxes(DialogResult.OK))
                 {
-                    foreach(string ok in new[] { "127.0.0.1", "0.0.0.0", "1.2.3.4.5.6" })
+                    foreach(string ok in new[] { "127.0.0.1", "0.0.0.0" })
                     {
                         t.Text = ok;
                         Assert.True(Tools.IsValidIP(t), ok);
                     }
-                    foreach(string bad in new[] { "256.1.1.1", "01.1.1.1", "1.2.3", "a.b.c.d", "" })
+                    foreach(string bad in new[] { "256.1.1.1", "01.1.1.1", "1.2.3", "a.b.c.d", "", "1.2.3.4.5.6" })
                     {
                         t.Text = bad;
                         Assert.False(Tools.IsValidIP(t), bad);
                     }
-                    Assert.Equal(5, boxes.Texts.Count);
+                    Assert.Equal(6, boxes.Texts.Count);
                     Assert.All(boxes.Texts, text => Assert.Equal("输入有误", text));
                 }
             });
@@ -107,6 +107,9 @@ namespace Tests
             Assert.Contains(data, b => b != 0);
             Assert.InRange(cfg.subtitlesWidth, 1, 3);
             Assert.True(File.Exists(dot + ".bmp"));
+            cfg.burninUnicode = "A";
+            Assert.True(Tools.AppendDotBuf(ref cfg, dot));
+            Assert.Equal(1, cfg.subtitlesWidth);
         }
 
         [Fact]

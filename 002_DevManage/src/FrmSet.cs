@@ -41,7 +41,7 @@ namespace DevManage
             }
             else if (m_frmType == FrmType.SetArea)
             {
-                if (txtProperty.Text.Length == 0)
+                if (txtProperty.Text.Trim().Length == 0)
                 {
                     MessageEx.ShowInfo(Properties.Resources.ResourceManager.GetString("frmSet_41"));
                     return;
@@ -49,13 +49,13 @@ namespace DevManage
             }
             else if (m_frmType == FrmType.SetUpdateFile)
             {
-                if (txtProperty.Text.Length == 0)
+                if (txtProperty.Text.Trim().Length == 0)
                 {
                     MessageEx.ShowInfo(Properties.Resources.ResourceManager.GetString("frmSet_41"));
                     return;
                 }
             }
-            // The text is trimmed only here, after the empty checks above ran on the raw text.
+            // The empty checks above and the returned value both use the trimmed text.
             m_strRetn = txtProperty.Text.Trim();
             // Setting DialogResult closes the modal dialog, so callers should read m_strRetn only
             // when the result is OK.

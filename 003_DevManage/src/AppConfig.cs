@@ -7,7 +7,7 @@ namespace DevManage
     {
         /// <summary>
         /// Only the first &lt;add&gt; element whose key matches is changed. A missing key leaves
-        /// the file as it was, and an &lt;add&gt; with no key attribute throws.
+        /// the file as it was, and an &lt;add&gt; with no key attribute is passed over.
         /// </summary>
         public static void SaveConfig(string Key, string Value)
         {
@@ -21,7 +21,7 @@ namespace DevManage
             {
                 XmlAttribute att = nodes[i].Attributes["key"];
 
-                if (att.Value == Key)
+                if (att != null && att.Value == Key)
                 {
                     att = nodes[i].Attributes["value"];
                     att.Value = Value;

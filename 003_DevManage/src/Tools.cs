@@ -72,10 +72,9 @@ namespace DevManage
                 if (Regex.IsMatch(strIP, @"[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}"))
                 {
                     string[] nums = strIP.Split('.');
-                    // Only the first four parts are checked, so six-part input passes when its
-                    // first four parts are valid. The pattern is not anchored and may match inside
-                    // longer text.
-                    if (4 == nums.Length || 6 == nums.Length)
+                    // Exactly four parts are taken. The pattern is not anchored and may match
+                    // inside longer text.
+                    if (4 == nums.Length)
                     {
                         int i = 0;
                         for (i = 0; i < 4; i++)
@@ -234,10 +233,9 @@ namespace DevManage
                 }
                 else
                 {
-                    // Single-byte glyphs are found at byte value * 16, so this address is right
-                    // only when a glyph is 16 bytes (fontsize 16), even though the read length
-                    // comes from dotbyte.
-                    beginaddr = ((uint)buffer[i] << 4);
+                    // Single-byte glyphs are half as large, dotbyte / 2 bytes each, and are found
+                    // at byte value * that size, e.g. 65 * 16 = 1040 for 'A' at fontsize 16.
+                    beginaddr = (uint)buffer[i] * (uint)(dotbyte / 2);
                     totalread = dotbyte / 2;
                     filelen = fp_asc.Length;
                     if (filelen < beginaddr)
@@ -342,9 +340,8 @@ namespace DevManage
             File.WriteAllBytes(filename, dotbuffer);
 
             string ftpPath = "ftp://" + ipStr + "/";
-            // The upload result is ignored, so the return value is 1 whenever the glyphs were
-            // read, even if the FTP transfer failed.
-            UploadFile(ftpPath, "data", "data", filename);
+            // 1 means the glyphs were read and uploaded; a failed FTP transfer gives 0.
+            if (!UploadFile(ftpPath, "data", "data", filename)) return 0;
 
             return 1;
         }
@@ -439,8 +436,8 @@ namespace DevManage
             k = 0;
             int Lcnt = 0;
             // Scans 100 cells, each 32 pixels wide and 32 rows high, and keeps one byte per pixel,
-            // so binText takes 100 * 32 * 32 entries. Lcnt ends as the last cell with any dark
-            // pixel.
+            // so binText takes 100 * 32 * 32 entries. Lcnt ends as the number of cells up to and
+            // including the last one with any dark pixel.
             for (i = 0; i < 100; i++)
             {
                 for (j = 0; j < 32; j++)
@@ -455,15 +452,15 @@ namespace DevManage
                         else
                         { 
                             binText[k] = 1;
-                            Lcnt = i;
+                            Lcnt = i + 1;
                         }
                         k += 1;
                     }
                 }
             }
 
-            // This works out to m = Lcnt, the index of the last dark cell, not a count of cells; a
-            // subtitle with ink only in cell 0 gives 0.
+            // This works out to m = Lcnt, the count of cells; a subtitle with ink only in cell 0
+            // gives 1, and one with no ink 0.
             m = Lcnt * 32;
             int width = m % 32 == 0 ? 0 : 1;
             m = m / 32 + width;

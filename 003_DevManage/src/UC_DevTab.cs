@@ -99,7 +99,6 @@ namespace DevManage
             {
                 m_ucPorts[i].GetInfo(ref info);
             }
-            btnApply.Enabled = false;
             return true;
         }
 
@@ -173,6 +172,7 @@ namespace DevManage
             {
                 return;
             }
+            btnApply.Enabled = false;
             // A new IP address takes effect only after a reboot, so the device is rebooted at its
             // old address.
             if (m_strIP != m_device.m_devInfo.ipInfo.ipAddr)

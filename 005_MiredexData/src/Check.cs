@@ -23,7 +23,7 @@ namespace Miredex.Data
 
 					strArr=strIP.Split('.');
 
-					if(strArr.Length==4 ||strArr.Length==6)
+					if(strArr.Length==4)
 					{
 						for(int i=0;i<4;i++)
 						{

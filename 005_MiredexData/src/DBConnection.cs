@@ -260,15 +260,14 @@ namespace Miredex.Data
 				m_cmd.CommandText = procName;
 				m_cmd.CommandType = CommandType.StoredProcedure;
 
+				// Parameters left from an earlier command are cleared before these are added.
+				m_cmd.Parameters.Clear();
 				if(cmdParms!=null) 
 				{
 					foreach (SqlParameter parm in cmdParms)
 						m_cmd.Parameters.Add(parm);
 				}
 			
-				// The parameter list is cleared right after it is filled, so the procedure runs
-				// with no parameters.
-				m_cmd.Parameters.Clear();
 				nRowsAffected = m_cmd.ExecuteNonQuery();
 
 				m_bState=true;

@@ -60,9 +60,10 @@ namespace System.Data.OleDb
         }
     }
 
+    /// <summary>Parameters go to the server by position, as OLE DB binds them; names are not used.</summary>
     public sealed class OleDbParameterCollection
     {
-        private readonly List<object> parameters = new List<object>();
+        internal readonly List<object> parameters = new List<object>();
 
         public int Add(object value)
         {
@@ -89,7 +90,12 @@ namespace System.Data.OleDb
             {
                 throw new InvalidOperationException("Connection property has not been initialized.");
             }
-            return new NpgsqlCommand(CommandText, Connection.connection) { CommandType = CommandType };
+            NpgsqlCommand c = new NpgsqlCommand(CommandText, Connection.connection) { CommandType = CommandType };
+            foreach(IDataParameter p in Parameters.parameters)
+            {
+                c.Parameters.Add(new NpgsqlParameter { Value = p.Value ?? DBNull.Value });
+            }
+            return c;
         }
 
         public OleDbDataReader ExecuteReader()

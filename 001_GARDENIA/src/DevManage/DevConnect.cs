@@ -121,9 +121,9 @@ namespace DevManage
             {
                 #region System
 
-                // Each System getter is tried in turn, and the first failure skips all the ones
-                // after it without any log entry. Fields that were skipped keep whatever values
-                // they held before.
+                // Each System getter is tried in turn; the first failure is logged and fails the
+                // whole read. A device without the system interface has no proxy, and this part is
+                // skipped.
                 try
                 {
                     conn.m_twowaySystem.getDeviceVer(out m_devInfo.verInfo);
@@ -143,8 +143,13 @@ namespace DevManage
                     conn.m_twowaySystem.getEncodeProfile(out m_devInfo.encodeProfile);
                     conn.m_twowaySystem.getEncodeQPLevel(out m_devInfo.encodeQPLevel);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    if (null != conn.m_twowaySystem)
+                    {
+                        Logger.Log(String.Format("Device.GetInfo(IceConn).EX ip={0},msg={1}", conn.m_strIP, ex.Message), LogLevel.LOG_ERROR);
+                        return false;
+                    }
                 }
 
                 #endregion
@@ -293,7 +298,7 @@ namespace DevManage
                 #endregion
 
                 // Returns true once every non-swallowed call has succeeded. Failures inside the
-                // inner empty catch blocks still count as success.
+                // inner empty catch blocks of the encode settings still count as success.
                 return true;
             }
             catch (Exception ex)
@@ -344,8 +349,14 @@ namespace DevManage
                     conn.m_twowaySystem.setEncodeProfile(m_devInfo.encodeProfile);
                     conn.m_twowaySystem.setEncodeQPLevel(m_devInfo.encodeQPLevel);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    // Skipped, as in GetInfo, when the device has no system interface.
+                    if (null != conn.m_twowaySystem)
+                    {
+                        Logger.Log(String.Format("Device.SetInfo().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.LOG_ERROR);
+                        return false;
+                    }
                 }
 
                 #endregion
@@ -378,8 +389,10 @@ namespace DevManage
                             conn.m_twowayEncodeCfg.setStreamingProtocol(i, m_devInfo.portCfg[i].spType + 1);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        Logger.Log(String.Format("Device.SetInfo().EX msg={0},IP={1}", ex.Message, strIp), LogLevel.LOG_ERROR);
+                        return false;
                     }
                     try
                     { 
@@ -512,6 +525,7 @@ namespace DevManage
             catch (Exception ex)
             {
                 Logger.Log(String.Format("Device.Setsystemtime().EX ip={0},msg={1}", strIp, ex.Message), LogLevel.LOG_ERROR);
+                return false;
             }
 
             return true;

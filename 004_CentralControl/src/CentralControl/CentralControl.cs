@@ -406,8 +406,8 @@ namespace CentralControl {
         }
         
         /// <summary>
-        /// Retried under the relaxed rule; if the first attempt reached the server, the extension
-        /// by nSecond may be applied more than once.
+        /// Sent again only when the first attempt surely did not reach the server, so the
+        /// extension by nSecond is applied at most once.
         /// </summary>
         private bool RecordAppend(int nRecordID, int nSecond, System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
         {
@@ -428,7 +428,7 @@ namespace CentralControl {
                 }
                 catch (IceInternal.LocalExceptionWrapper ex__)
                 {
-                    this.handleExceptionWrapperRelaxed__(delBase__, ex__, null, ref cnt__);
+                    this.handleExceptionWrapper__(delBase__, ex__, null);
                 }
                 catch (Ice.LocalException __ex)
                 {
@@ -524,8 +524,8 @@ namespace CentralControl {
         }
         
         /// <summary>
-        /// Retried under the relaxed rule; an attempt that reached the server before failing may
-        /// have started a recording whose nRecordID the caller never receives.
+        /// Sent again only when the first attempt surely did not reach the server, so a failure
+        /// cannot start a second recording.
         /// </summary>
         private bool RecordStart(string strStreamName, int nSecond, string strParams, out int nRecordID, System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
         {
@@ -546,7 +546,7 @@ namespace CentralControl {
                 }
                 catch (IceInternal.LocalExceptionWrapper ex__)
                 {
-                    this.handleExceptionWrapperRelaxed__(delBase__, ex__, null, ref cnt__);
+                    this.handleExceptionWrapper__(delBase__, ex__, null);
                 }
                 catch (Ice.LocalException __ex)
                 {

@@ -1,8 +1,9 @@
 namespace CentralControl {
     
     /// <summary>
-    /// Marshalling delegate for the data service; every operation is sent as Idempotent, so the
-    /// proxy may resend the SQL text after a failure that may already have reached the server.
+    /// Marshalling delegate for the data service; every operation is sent as Idempotent, and the
+    /// proxy resends the SQL text of all but ExecuteNonQuery after a failure that may already have
+    /// reached the server.
     /// </summary>
     public sealed class DataSvrDelM_ : Ice.ObjectDelM_, DataSvrDel_
     {
@@ -53,7 +54,7 @@ namespace CentralControl {
         }
         
         /// <summary>
-        /// Sent as Idempotent, so a resent statement can run more than once on the server.
+        /// Sent as Idempotent, but the proxy resends it only when it surely did not reach the server.
         /// </summary>
         public int ExecuteNonQuery(string strSql, System.Collections.Generic.Dictionary<string, string> context__)
         {

@@ -81,9 +81,9 @@ namespace CentralControl
                 }
                 catch (IceInternal.LocalExceptionWrapper ex__)
                 {
-                    // Retrying here can apply the same INSERT or UPDATE twice if the first attempt
-                    // did run on the server.
-                    handleExceptionWrapperRelaxed__(delBase__, ex__, null, ref cnt__);
+                    // Sent again only when the first attempt surely did not reach the server, so
+                    // the same INSERT or UPDATE cannot run twice.
+                    handleExceptionWrapper__(delBase__, ex__, null);
                 }
                 catch (Ice.LocalException ex__)
                 {

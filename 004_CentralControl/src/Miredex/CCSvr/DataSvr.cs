@@ -47,9 +47,9 @@ namespace Miredex.CCSvr
                 Ice.ObjectPrx b0 = GetObjectPrx(strDataSvr);
 
                 // checkedCast asks the server whether the object has the DataSvr type, so a wrong
-                // identity gives a null proxy while Open still returns true.
+                // identity gives a null proxy and Open returns false.
                 m_dataSvrPrx = DataSvrPrxHelper.checkedCast(b0);
-                return true;
+                return null != m_dataSvrPrx;
             }
             catch (Exception e)
             {

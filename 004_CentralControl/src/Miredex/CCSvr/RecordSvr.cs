@@ -44,6 +44,7 @@ namespace Miredex.CCSvr
                 // checkedCast makes a remote call to confirm the object implements Record, so an
                 // unreachable host or wrong object fails here, inside the try block.
                 m_recordPrx = CentralControl.RecordPrxHelper.checkedCast(prx);
+                if (null == m_recordPrx) throw new System.Exception(STR_IDENTITY_NAME + " not found");
 
                 m_strLastError = string.Format("Connect().ip={0} [OK]", m_strIP);
                 return true;

@@ -67,9 +67,10 @@ namespace Miredex.CCSvr
 
                 Ice.ObjectPrx b0 = GetObjectPrx(STR_IDENTITY_NAME);
 
-                // checkedCast returns null if the object is not a StreamSwitch, yet Connect still
-                // reports OK; GetState then catches the null proxy.
+                // checkedCast returns null if the object is not a StreamSwitch, and Connect then
+                // fails.
                 m_streamSwitchPrx = StreamSwitchPrxHelper.checkedCast(b0);
+                if (null == m_streamSwitchPrx) throw new Exception(STR_IDENTITY_NAME + " not found");
 
                 m_strLastError = string.Format("Connect().ip={0} [OK]", m_strIP);
                 Log(m_strLastError);
