@@ -1,5 +1,5 @@
 // A stand-in for the central control server, not the real one: hosts the stand-in objects on the
-// endpoints the 004_CentralControl client library connects to. DataSvrGardenia, DataSvrWeb, Record
+// endpoints the CentralControl client library connects to. DataSvrGardenia, DataSvrWeb, Record
 // and CentralControlSvr listen on port 11131, StreamSwitch on port 11141. Tests can run it
 // in-process with Start and Stop.
 using System;

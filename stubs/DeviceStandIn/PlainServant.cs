@@ -1,9 +1,9 @@
 // Stand-in for the GARDENIA encoder device: the base of the five interfaces that have no Disp_
 // class in the project (ptz, rtmpcfg, rtspcfg, udpcfg, sync). It answers ice_isA and the other
 // ice_ operations for one type id, and has the readers and writers that the hand-written dispatches
-// share. Each layout mirrors the client delegates in 001_GARDENIA/src/DevConnect.2.cs: every
-// operation is Idempotent, the parameters sit in one encapsulation (an empty one when there are
-// none), and the results are written in the order the client reads them.
+// share. Each layout mirrors the interface's client delegate in GARDENIA/src (ptzDelM_.cs and the
+// like): every operation is Idempotent, the parameters sit in one encapsulation (an empty one when
+// there are none), and the results are written in the order the client reads them.
 using System;
 
 namespace DeviceStandIn

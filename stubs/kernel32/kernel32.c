@@ -1,6 +1,6 @@
 /*
  * Stand-in for the two ini-file functions of Windows' kernel32 that Miredex.Data.Ini imports
- * (Mono has no kernel32). Built by 005_MiredexData/Miredex.Data.csproj into libkernel32.so beside
+ * (Mono has no kernel32). Built by Miredex.Data/Miredex.Data.csproj into libkernel32.so beside
  * the assemblies. Sections and keys match without regard to case; a line is "key=value".
  */
 #include <ctype.h>
