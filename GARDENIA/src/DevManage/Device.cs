@@ -169,8 +169,8 @@ namespace DevManage
 
                 if (null != conn.m_twowayEncodeCfg)
                 {
-                    conn.m_twowayEncodeCfg.getAEncodeParam(0,out m_devInfo.audioEncParam);
-                    conn.m_twowayEncodeCfg.getVBREnable(0, out m_devInfo.vbrEn);
+                    conn.m_twowayEncodeCfg.getAEncodeParam(WHATEVER_PORT, out m_devInfo.audioEncParam);
+                    conn.m_twowayEncodeCfg.getVBREnable(WHATEVER_PORT, out m_devInfo.vbrEn);
 
                     // A failure inside this try skips the rest of both loops, leaving later ports
                     // with stale encode and offset values. It does not fail the whole read.
@@ -228,8 +228,8 @@ namespace DevManage
                 if (null != conn.m_twowayRtmpCfg)
                 {
 
-                    conn.m_twowayRtmpCfg.getRtmpSvrIP(0,out m_devInfo.rtmpCfg.fmsIp);
-                    conn.m_twowayRtmpCfg.getRtmpAppName(0, out m_devInfo.rtmpCfg.appName);
+                    conn.m_twowayRtmpCfg.getRtmpSvrIP(WHATEVER_PORT, out m_devInfo.rtmpCfg.fmsIp);
+                    conn.m_twowayRtmpCfg.getRtmpAppName(WHATEVER_PORT, out m_devInfo.rtmpCfg.appName);
                     conn.m_twowayRtmpCfg.getRtmpPlayURL(out m_devInfo.rtmpPlaybackUrl);
                 }
 
@@ -239,7 +239,7 @@ namespace DevManage
 
                 if (null != conn.m_twowayRtspCfg)
                 {
-                    conn.m_twowayRtspCfg.getRtspSvrIP(0,out m_devInfo.rtspCfg.serverIp);
+                    conn.m_twowayRtspCfg.getRtspSvrIP(WHATEVER_PORT, out m_devInfo.rtspCfg.serverIp);
                 }  
 
                 #endregion
@@ -375,8 +375,8 @@ namespace DevManage
                 {
                     try
                     {
-                        conn.m_twowayEncodeCfg.setAEncodeParam(0, m_devInfo.audioEncParam);
-                        conn.m_twowayEncodeCfg.setVBREnable(0, m_devInfo.vbrEn);
+                        conn.m_twowayEncodeCfg.setAEncodeParam(WHATEVER_PORT, m_devInfo.audioEncParam);
+                        conn.m_twowayEncodeCfg.setVBREnable(WHATEVER_PORT, m_devInfo.vbrEn);
 
                         for (int i = 0; i < 4; i++)
                         {
@@ -428,8 +428,8 @@ namespace DevManage
                 if (null != conn.m_twowayRtmpCfg)
                 {
 
-                    conn.m_twowayRtmpCfg.setRtmpSvrIP(0,m_devInfo.rtmpCfg.fmsIp);
-                    conn.m_twowayRtmpCfg.setRtmpAppName(0,m_devInfo.rtmpCfg.appName);
+                    conn.m_twowayRtmpCfg.setRtmpSvrIP(WHATEVER_PORT, m_devInfo.rtmpCfg.fmsIp);
+                    conn.m_twowayRtmpCfg.setRtmpAppName(WHATEVER_PORT, m_devInfo.rtmpCfg.appName);
                     conn.m_twowayRtmpCfg.setRtmpPlayURL(m_devInfo.rtmpPlaybackUrl);
                 }
 
@@ -439,7 +439,7 @@ namespace DevManage
 
                 if (null != conn.m_twowayRtspCfg)
                 {
-                    conn.m_twowayRtspCfg.setRtspSvrIP(0,m_devInfo.rtspCfg.serverIp);
+                    conn.m_twowayRtspCfg.setRtspSvrIP(WHATEVER_PORT, m_devInfo.rtspCfg.serverIp);
                 }
 
                 #endregion
