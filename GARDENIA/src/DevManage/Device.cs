@@ -667,7 +667,7 @@ namespace DevManage
             // logged, returning false.
             state = ConState.DISCONNECTED;
 
-            DeviceConnnect conn = default(DeviceConnnect);
+            DeviceConnnect conn = null;
             try
             {
 

@@ -112,7 +112,7 @@ namespace DevManage
         {
             // Never null, because the field starts as "" and is only ever assigned string.Format
             // results.
-            return m_strLastError.ToString();
+            return m_strLastError;
         }
 
 
