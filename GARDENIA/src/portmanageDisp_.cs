@@ -447,7 +447,7 @@ public abstract class portmanageDisp_ : Ice.ObjectImpl, portmanage
         obj__.getPortSwitch(port, out swch, current__);
         // The second argument is the number of enumerators of YorN. The value is encoded in one
         // byte, and a value at or above that limit is refused while marshaling.
-        outStream.writeByte((byte)swch, (byte)2);
+        outStream.writeByte((byte)swch, 2);
         return Ice.DispatchStatus.DispatchOK;
     }
 
@@ -464,7 +464,7 @@ public abstract class portmanageDisp_ : Ice.ObjectImpl, portmanage
         YorN swch;
         // The byte is checked against the YorN enumerator count of 2 before the cast, so a value
         // such as 5 from the wire is rejected as a marshal error. The servant never sees it.
-        swch = (YorN)inStream.readByte((byte)2);
+        swch = (YorN)inStream.readByte(2);
         inStream.endReadEncaps();
         obj__.setPortSwitch(port, swch, current__);
         return Ice.DispatchStatus.DispatchOK;
@@ -510,7 +510,7 @@ public abstract class portmanageDisp_ : Ice.ObjectImpl, portmanage
         // AudioType is checked against a limit of 4 enumerators, so only 0 to 3 pass decoding.
         // Adding an enumerator to AudioType also means raising this limit and the one in
         // getAudioCfg___.
-        Aswch = (AudioType)inStream.readByte((byte)4);
+        Aswch = (AudioType)inStream.readByte(4);
         inStream.endReadEncaps();
         obj__.setAudioCfg(port, Aswch, current__);
         return Ice.DispatchStatus.DispatchOK;
@@ -529,7 +529,7 @@ public abstract class portmanageDisp_ : Ice.ObjectImpl, portmanage
         obj__.getAudioCfg(port, out Aswch, current__);
         // The limit of 4 must agree with the one used when reading AudioType. Otherwise a value
         // written here cannot be read back by the peer.
-        outStream.writeByte((byte)Aswch, (byte)4);
+        outStream.writeByte((byte)Aswch, 4);
         return Ice.DispatchStatus.DispatchOK;
     }
 
@@ -686,7 +686,7 @@ public abstract class portmanageDisp_ : Ice.ObjectImpl, portmanage
         YorN LBflag;
         IceInternal.BasicStream outStream = inS__.ostr();
         obj__.getLocalBackupEnable(port, out LBflag, current__);
-        outStream.writeByte((byte)LBflag, (byte)2);
+        outStream.writeByte((byte)LBflag, 2);
         return Ice.DispatchStatus.DispatchOK;
     }
 
@@ -698,7 +698,7 @@ public abstract class portmanageDisp_ : Ice.ObjectImpl, portmanage
         int port;
         port = inStream.readInt();
         YorN LBflag;
-        LBflag = (YorN)inStream.readByte((byte)2);
+        LBflag = (YorN)inStream.readByte(2);
         inStream.endReadEncaps();
         obj__.setLocalBackupEnable(port, LBflag, current__);
         return Ice.DispatchStatus.DispatchOK;
@@ -717,7 +717,7 @@ public abstract class portmanageDisp_ : Ice.ObjectImpl, portmanage
         obj__.getVPortState(port, out status, current__);
         // PortStatus is encoded with an enumerator limit of 4, so only 0 to 3 can be sent.
         // getAPortState___ uses the same limit.
-        outStream.writeByte((byte)status, (byte)4);
+        outStream.writeByte((byte)status, 4);
         return Ice.DispatchStatus.DispatchOK;
     }
 
@@ -732,7 +732,7 @@ public abstract class portmanageDisp_ : Ice.ObjectImpl, portmanage
         PortStatus status;
         IceInternal.BasicStream outStream = inS__.ostr();
         obj__.getAPortState(port, out status, current__);
-        outStream.writeByte((byte)status, (byte)4);
+        outStream.writeByte((byte)status, 4);
         return Ice.DispatchStatus.DispatchOK;
     }
 
@@ -941,7 +941,7 @@ public abstract class portmanageDisp_ : Ice.ObjectImpl, portmanage
         YorN flag;
         IceInternal.BasicStream outStream = inS__.ostr();
         obj__.getVinSharpnessMode(port, out flag, current__);
-        outStream.writeByte((byte)flag, (byte)2);
+        outStream.writeByte((byte)flag, 2);
         return Ice.DispatchStatus.DispatchOK;
     }
 
@@ -953,7 +953,7 @@ public abstract class portmanageDisp_ : Ice.ObjectImpl, portmanage
         int port;
         port = inStream.readInt();
         YorN flag;
-        flag = (YorN)inStream.readByte((byte)2);
+        flag = (YorN)inStream.readByte(2);
         inStream.endReadEncaps();
         obj__.setVinSharpnessMode(port, flag, current__);
         return Ice.DispatchStatus.DispatchOK;
@@ -1085,7 +1085,7 @@ public abstract class portmanageDisp_ : Ice.ObjectImpl, portmanage
         YorN flag;
         IceInternal.BasicStream outStream = inS__.ostr();
         obj__.getVinRedBlueSwapMode(port, out flag, current__);
-        outStream.writeByte((byte)flag, (byte)2);
+        outStream.writeByte((byte)flag, 2);
         return Ice.DispatchStatus.DispatchOK;
     }
 
@@ -1097,7 +1097,7 @@ public abstract class portmanageDisp_ : Ice.ObjectImpl, portmanage
         int port;
         port = inStream.readInt();
         YorN flag;
-        flag = (YorN)inStream.readByte((byte)2);
+        flag = (YorN)inStream.readByte(2);
         inStream.endReadEncaps();
         obj__.setVinRedBlueSwapMode(port, flag, current__);
         return Ice.DispatchStatus.DispatchOK;
