@@ -198,7 +198,7 @@ namespace GARDENIA {
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				((rtspcfgOperations_)servant__).getRtspSessionName(port, out sName, current__);
+				servant__.getRtspSessionName(port, out sName, current__);
 				// Reached only when the servant returns normally; servant exceptions propagate out
 				// of the dispatch.
 				return Ice.DispatchStatus.DispatchOK;
@@ -222,7 +222,7 @@ namespace GARDENIA {
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				((rtspcfgOperations_)servant__).getRtspSvrIP(port, out ipString, current__);
+				servant__.getRtspSvrIP(port, out ipString, current__);
 				return Ice.DispatchStatus.DispatchOK;
 			}
 		}
@@ -244,7 +244,7 @@ namespace GARDENIA {
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				((rtspcfgOperations_)servant__).setRtspSessionName(port, sName, current__);
+				servant__.setRtspSessionName(port, sName, current__);
 				return Ice.DispatchStatus.DispatchOK;
 			}
 		}
@@ -266,7 +266,7 @@ namespace GARDENIA {
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				((rtspcfgOperations_)servant__).setRtspSvrIP(port, ipString, current__);
+				servant__.setRtspSvrIP(port, ipString, current__);
 				return Ice.DispatchStatus.DispatchOK;
 			}
 		}

@@ -169,7 +169,7 @@ namespace GARDENIA {
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				((syncOperations_)servant__).getSlaveIP(out ipString, current__);
+				servant__.getSlaveIP(out ipString, current__);
 				return Ice.DispatchStatus.DispatchOK;
 			}
 		}
@@ -193,7 +193,7 @@ namespace GARDENIA {
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				((syncOperations_)servant__).getSlaveflag(out Slaveflag, current__);
+				servant__.getSlaveflag(out Slaveflag, current__);
 				return Ice.DispatchStatus.DispatchOK;
 			}
 		}
@@ -214,7 +214,7 @@ namespace GARDENIA {
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				((syncOperations_)servant__).setSlaveIP(ipString, current__);
+				servant__.setSlaveIP(ipString, current__);
 				return Ice.DispatchStatus.DispatchOK;
 			}
 		}
@@ -235,7 +235,7 @@ namespace GARDENIA {
 				{
 					throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
 				}
-				((syncOperations_)servant__).setSlaveflag(Slaveflag, current__);
+				servant__.setSlaveflag(Slaveflag, current__);
 				return Ice.DispatchStatus.DispatchOK;
 			}
 		}

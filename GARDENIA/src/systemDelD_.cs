@@ -46,7 +46,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getAudioInputLevel(out levelHolder__, current__);
+            servant.getAudioInputLevel(out levelHolder__, current__);
             // This is the only status the delegate returns. Any servant failure leaves as an
             // exception instead.
             return Ice.DispatchStatus.DispatchOK;
@@ -115,7 +115,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getAudioInputMode(out levelHolder__, current__);
+            servant.getAudioInputMode(out levelHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -164,7 +164,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getAudioOutputLevel(out levelHolder__, current__);
+            servant.getAudioOutputLevel(out levelHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -213,7 +213,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getAudioOutputMode(out levelHolder__, current__);
+            servant.getAudioOutputMode(out levelHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -264,7 +264,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getAutobootMgapp(out autobootMgappHolder__, current__);
+            servant.getAutobootMgapp(out autobootMgappHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -313,7 +313,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getAutoconfigVga(out autoconfigVgaHolder__, current__);
+            servant.getAutoconfigVga(out autoconfigVgaHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -362,7 +362,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getCfgCheckSum(out checkSumHolder__, current__);
+            servant.getCfgCheckSum(out checkSumHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -413,7 +413,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getDevInfo(out devHolder__, current__);
+            servant.getDevInfo(out devHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -464,7 +464,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getDeviceVer(out verHolder__, current__);
+            servant.getDeviceVer(out verHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -513,7 +513,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getEncodeProfile(out profileHolder__, current__);
+            servant.getEncodeProfile(out profileHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -562,7 +562,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getEncodeQPLevel(out levelHolder__, current__);
+            servant.getEncodeQPLevel(out levelHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -611,7 +611,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getFmsFormat(out fmsFormatHolder__, current__);
+            servant.getFmsFormat(out fmsFormatHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -662,7 +662,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getIPInfo(out ipHolder__, current__);
+            servant.getIPInfo(out ipHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -711,7 +711,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getImgFontsize(out fontSizeHolder__, current__);
+            servant.getImgFontsize(out fontSizeHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -760,7 +760,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getLogSwitch(out maskHolder__, current__);
+            servant.getLogSwitch(out maskHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -809,7 +809,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getNtpSyncCycle(out ntpSyncCycleHolder__, current__);
+            servant.getNtpSyncCycle(out ntpSyncCycleHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -858,7 +858,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getPlaybackEnable(out PBflagHolder__, current__);
+            servant.getPlaybackEnable(out PBflagHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -909,7 +909,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).getUpdateState(out UstateHolder__, current__);
+            servant.getUpdateState(out UstateHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -959,7 +959,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).reboot(current__);
+            servant.reboot(current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1007,7 +1007,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).save(current__);
+            servant.save(current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1055,7 +1055,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setAudioInputLevel(level, current__);
+            servant.setAudioInputLevel(level, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1102,7 +1102,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setAudioInputMode(level, current__);
+            servant.setAudioInputMode(level, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1149,7 +1149,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setAudioOutputLevel(level, current__);
+            servant.setAudioOutputLevel(level, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1196,7 +1196,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setAudioOutputMode(level, current__);
+            servant.setAudioOutputMode(level, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1243,7 +1243,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setAutobootMgapp(autobootMgapp, current__);
+            servant.setAutobootMgapp(autobootMgapp, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1290,7 +1290,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setAutoconfigVga(autoconfigVga, current__);
+            servant.setAutoconfigVga(autoconfigVga, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1337,7 +1337,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setEncodeProfile(profile, current__);
+            servant.setEncodeProfile(profile, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1384,7 +1384,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setEncodeQPLevel(level, current__);
+            servant.setEncodeQPLevel(level, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1431,7 +1431,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setFmsFormat(fmsFormat, current__);
+            servant.setFmsFormat(fmsFormat, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1479,7 +1479,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setIPInfo(ip, current__);
+            servant.setIPInfo(ip, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1526,7 +1526,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setImgFontsize(fontSize, current__);
+            servant.setImgFontsize(fontSize, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1573,7 +1573,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setLogSwitch(mask, current__);
+            servant.setLogSwitch(mask, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1620,7 +1620,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setNtpSyncCycle(ntpSyncCycle, current__);
+            servant.setNtpSyncCycle(ntpSyncCycle, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1667,7 +1667,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setPlaybackEnable(PBflag, current__);
+            servant.setPlaybackEnable(PBflag, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1715,7 +1715,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).setSystemTime(timestr, current__);
+            servant.setSystemTime(timestr, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
 
@@ -1766,7 +1766,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
             {
                 servant = (system)obj____;
             }
-            ((systemOperations_)servant).update(ftpIP, ftpFile, current__);
+            servant.update(ftpIP, ftpFile, current__);
             // Returning here ends the dispatch. Whatever the update does after the servant returns
             // is not tracked by this method.
             return Ice.DispatchStatus.DispatchOK;
