@@ -32,19 +32,19 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         int levelHolder__ = 0;
         // This body runs against the object that Direct resolves for current__, not against this
         // delegate object.
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
             // An object registered under this identity that is not a system is reported as a
             // missing operation, not as an invalid cast. The exception carries the identity, facet
             // and operation name from current__.
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getAudioInputLevel(out levelHolder__, current__);
             // This is the only status the delegate returns. Any servant failure leaves as an
@@ -58,7 +58,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         {
             // Constructed before the inner try. If the constructor throws, nothing needs
             // destroying and the finally block never sees a null direct.
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 // The servant used is the one the Direct object holds, not one passed in by the
@@ -104,16 +104,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         // The 0 never reaches the caller on a normal return. It exists only for definite
         // assignment.
         int levelHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getAudioInputMode(out levelHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -122,7 +122,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -153,16 +153,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getAudioOutputLevel", Ice.OperationMode.Idempotent, context__);
         int levelHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getAudioOutputLevel(out levelHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -171,7 +171,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -202,16 +202,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getAudioOutputMode", Ice.OperationMode.Idempotent, context__);
         int levelHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getAudioOutputMode(out levelHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -220,7 +220,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -253,16 +253,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         // YorN.NO is only a placeholder for definite assignment. A caller never receives it
         // unless the servant itself assigns it.
         YorN autobootMgappHolder__ = YorN.NO;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getAutobootMgapp(out autobootMgappHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -271,7 +271,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -302,16 +302,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getAutoconfigVga", Ice.OperationMode.Idempotent, context__);
         YorN autoconfigVgaHolder__ = YorN.NO;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getAutoconfigVga(out autoconfigVgaHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -320,7 +320,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -351,16 +351,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getCfgCheckSum", Ice.OperationMode.Idempotent, context__);
         int checkSumHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getCfgCheckSum(out checkSumHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -369,7 +369,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -402,16 +402,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         // The DevInfo allocated here is replaced by whatever the servant assigns. The caller
         // receives the servant's instance, not this one.
         DevInfo devHolder__ = new DevInfo();
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getDevInfo(out devHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -420,7 +420,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -453,16 +453,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         // As with DevInfo, this instance only satisfies definite assignment and is replaced on a
         // normal return.
         VersionInfo verHolder__ = new VersionInfo();
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getDeviceVer(out verHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -471,7 +471,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -502,16 +502,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getEncodeProfile", Ice.OperationMode.Idempotent, context__);
         int profileHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getEncodeProfile(out profileHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -520,7 +520,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -551,16 +551,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getEncodeQPLevel", Ice.OperationMode.Idempotent, context__);
         int levelHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getEncodeQPLevel(out levelHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -569,7 +569,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -600,16 +600,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getFmsFormat", Ice.OperationMode.Idempotent, context__);
         int fmsFormatHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getFmsFormat(out fmsFormatHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -618,7 +618,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -651,16 +651,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         // Replaced by the servant's IPInfo on a normal return. The caller receives the servant's
         // instance, which this method does not copy.
         IPInfo ipHolder__ = new IPInfo();
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getIPInfo(out ipHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -669,7 +669,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -700,16 +700,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getImgFontsize", Ice.OperationMode.Idempotent, context__);
         int fontSizeHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getImgFontsize(out fontSizeHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -718,7 +718,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -749,16 +749,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getLogSwitch", Ice.OperationMode.Idempotent, context__);
         byte maskHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getLogSwitch(out maskHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -767,7 +767,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -798,16 +798,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getNtpSyncCycle", Ice.OperationMode.Idempotent, context__);
         int ntpSyncCycleHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getNtpSyncCycle(out ntpSyncCycleHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -816,7 +816,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -847,16 +847,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getPlaybackEnable", Ice.OperationMode.Idempotent, context__);
         YorN PBflagHolder__ = YorN.NO;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getPlaybackEnable(out PBflagHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -865,7 +865,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -898,16 +898,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         // UpdateState.NORMAL is a placeholder for definite assignment. A caller sees the servant's
         // state, not this default, whenever the servant returns normally.
         UpdateState UstateHolder__ = UpdateState.NORMAL;
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.getUpdateState(out UstateHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -916,7 +916,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -948,16 +948,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         // Marked Idempotent like the getters, so the Ice run time treats a repeated reboot as
         // harmless.
         initCurrent__(ref current__, "reboot", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.reboot(current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -966,7 +966,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -996,16 +996,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         Ice.Current current__ = new Ice.Current();
         // Also Idempotent. A second save is declared harmless to the run time.
         initCurrent__(ref current__, "save", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.save(current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1014,7 +1014,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1044,16 +1044,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setAudioInputLevel", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setAudioInputLevel(level, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1062,7 +1062,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1091,16 +1091,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setAudioInputMode", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setAudioInputMode(level, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1109,7 +1109,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1138,16 +1138,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setAudioOutputLevel", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setAudioOutputLevel(level, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1156,7 +1156,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1185,16 +1185,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setAudioOutputMode", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setAudioOutputMode(level, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1203,7 +1203,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1232,16 +1232,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setAutobootMgapp", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setAutobootMgapp(autobootMgapp, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1250,7 +1250,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1279,16 +1279,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setAutoconfigVga", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setAutoconfigVga(autoconfigVga, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1297,7 +1297,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1326,16 +1326,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setEncodeProfile", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setEncodeProfile(profile, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1344,7 +1344,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1373,16 +1373,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setEncodeQPLevel", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setEncodeQPLevel(level, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1391,7 +1391,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1420,16 +1420,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setFmsFormat", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setFmsFormat(fmsFormat, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1438,7 +1438,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1468,16 +1468,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setIPInfo", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setIPInfo(ip, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1486,7 +1486,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1515,16 +1515,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setImgFontsize", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setImgFontsize(fontSize, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1533,7 +1533,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1562,16 +1562,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setLogSwitch", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setLogSwitch(mask, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1580,7 +1580,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1609,16 +1609,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setNtpSyncCycle", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setNtpSyncCycle(ntpSyncCycle, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1627,7 +1627,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1656,16 +1656,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setPlaybackEnable", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setPlaybackEnable(PBflag, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1674,7 +1674,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1704,16 +1704,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
     {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setSystemTime", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.setSystemTime(timestr, current__);
             return Ice.DispatchStatus.DispatchOK;
@@ -1722,7 +1722,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         IceInternal.Direct direct = null;
         try
         {
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
@@ -1755,16 +1755,16 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         // update is not safe to repeat, so update is not retried as freely as the idempotent
         // calls.
         initCurrent__(ref current__, "update", Ice.OperationMode.Normal, context__);
-        IceInternal.Direct.RunDelegate direct____ = delegate(Ice.Object obj____)
+        IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
         {
             system servant = null;
-            if(!(obj____ is system))
+            if(!(obj__ is system))
             {
                 throw new Ice.OperationNotExistException(current__.id, current__.facet, current__.operation);
             }
             else
             {
-                servant = (system)obj____;
+                servant = (system)obj__;
             }
             servant.update(ftpIP, ftpFile, current__);
             // Returning here ends the dispatch. Whatever the update does after the servant returns
@@ -1777,7 +1777,7 @@ public sealed class systemDelD_ : Ice.ObjectDelD_, systemDel_
         {
             // As in the other methods, the Direct is created before the inner try, so cleanup only
             // runs for an object that exists.
-            direct = new IceInternal.Direct(current__, direct____);
+            direct = new IceInternal.Direct(current__, run__);
             try
             {
                 Ice.DispatchStatus status = direct.servant().collocDispatch__(direct);
