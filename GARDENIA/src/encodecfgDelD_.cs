@@ -13,7 +13,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getAEncodeParam", Ice.OperationMode.Idempotent, context__);
         AudioEncParam AparamHolder__ = default(AudioEncParam);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -23,14 +23,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.getAEncodeParam(port, out AparamHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -44,7 +44,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getImageHeight", Ice.OperationMode.Idempotent, context__);
         int imageHeightHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -54,14 +54,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.getImageHeight(port, out imageHeightHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -75,7 +75,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getImageWidth", Ice.OperationMode.Idempotent, context__);
         int imageWidthHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -85,14 +85,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.getImageWidth(port, out imageWidthHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -106,7 +106,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getStreamingProtocol", Ice.OperationMode.Idempotent, context__);
         int SPtypeHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -116,14 +116,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.getStreamingProtocol(port, out SPtypeHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -137,7 +137,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getStretchingEnable", Ice.OperationMode.Idempotent, context__);
         YorN stretchingEnableflagHolder__ = YorN.NO;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -147,14 +147,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.getStretchingEnable(port, out stretchingEnableflagHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -168,7 +168,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVBREnable", Ice.OperationMode.Idempotent, context__);
         YorN VBRflagHolder__ = YorN.NO;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -178,14 +178,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.getVBREnable(port, out VBRflagHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -202,7 +202,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVEncodeParam", Ice.OperationMode.Idempotent, context__);
         VideoEncParam VparamHolder__ = default(VideoEncParam);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -212,14 +212,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.getVEncodeParam(port, out VparamHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -233,7 +233,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getXOffset", Ice.OperationMode.Idempotent, context__);
         int xOffsetHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -243,14 +243,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.getXOffset(port, out xOffsetHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -264,7 +264,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getYOffset", Ice.OperationMode.Idempotent, context__);
         int yOffsetHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -274,14 +274,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.getYOffset(port, out yOffsetHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -294,7 +294,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
     public void setAEncodeParam(int port, AudioEncParam Aparam, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setAEncodeParam", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -304,14 +304,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.setAEncodeParam(port, Aparam, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -322,7 +322,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
     public void setImageHeight(int port, int imageHeight, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setImageHeight", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -332,14 +332,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.setImageHeight(port, imageHeight, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -350,7 +350,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
     public void setImageWidth(int port, int imageWidth, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setImageWidth", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -360,14 +360,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.setImageWidth(port, imageWidth, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -378,7 +378,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
     public void setStreamingProtocol(int port, int SPtype, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setStreamingProtocol", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -388,14 +388,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.setStreamingProtocol(port, SPtype, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -406,7 +406,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
     public void setStretchingEnable(int port, YorN stretchingEnableflag, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setStretchingEnable", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -416,14 +416,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.setStretchingEnable(port, stretchingEnableflag, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -434,7 +434,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
     public void setVBREnable(int port, YorN VBRflag, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVBREnable", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -444,14 +444,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.setVBREnable(port, VBRflag, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -462,7 +462,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
     public void setVEncodeParam(int port, VideoEncParam Vparam, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVEncodeParam", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -472,14 +472,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.setVEncodeParam(port, Vparam, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -490,7 +490,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
     public void setXOffset(int port, int xOffset, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setXOffset", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -500,14 +500,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.setXOffset(port, xOffset, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -518,7 +518,7 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
     public void setYOffset(int port, int yOffset, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setYOffset", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             encodecfg servant__ = null;
             try {
                 servant__ = (encodecfg)obj__;
@@ -528,14 +528,14 @@ public sealed class encodecfgDelD_ : Ice.ObjectDelD_, encodecfgDel_ {
             servant__.setYOffset(port, yOffset, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;

@@ -28,7 +28,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         // C# forbids an anonymous method from using an out parameter of the enclosing method, so
         // the servant writes into a local holder, and the out parameter is assigned from it only
         // after dispatch returns.
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 // The servant registered under this identity may not implement portmanage. A
@@ -43,13 +43,13 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getAPortState(port, out statusHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
             // Construction stays outside the inner try. If the Direct constructor throws,
-            // direct__2 is never assigned and destroy is not called on null.
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            // direct__ is never assigned and destroy is not called on null.
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 // Debug.Assert is compiled only in DEBUG builds. In a release build a status other
                 // than DispatchOK passes unchecked and the out values are still copied.
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
@@ -57,7 +57,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
                 // destroy runs whether the servant returns or throws. It belongs to the Direct
                 // object only, so it must stay in this inner finally and not move after the
                 // catches.
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -82,7 +82,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         // AudioType.NONE is just the definite-assignment placeholder. The value the caller gets is
         // the one the servant assigned.
         AudioType AswchHolder__ = AudioType.NONE;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -92,14 +92,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getAudioCfg(port, out AswchHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -117,7 +117,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getBurninImgNum", Ice.OperationMode.Idempotent, context__);
         int ImgNumHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -127,14 +127,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getBurninImgNum(port, out ImgNumHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -153,7 +153,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         // default(BurninParam) only exists so the holder is definitely assigned. The servant's out
         // parameter replaces it whenever the servant returns normally.
         BurninParam BurninSubtitleCfgHolder__ = default(BurninParam);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -163,14 +163,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getBurninSubtitleCfg(port, out BurninSubtitleCfgHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -188,7 +188,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getBurninTimeCfg", Ice.OperationMode.Idempotent, context__);
         BurninParam BurninTimeCfgHolder__ = default(BurninParam);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -198,14 +198,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getBurninTimeCfg(port, out BurninTimeCfgHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -224,7 +224,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         // The holder starts as null. After a normal return it holds whatever the servant assigned,
         // which may itself be null, so callers should not assume a non-null string.
         string UnicodeHolder__ = null;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -234,14 +234,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getBurninUnicode(port, out UnicodeHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -259,7 +259,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         initCurrent__(ref current__, "getLocalBackupEnable", Ice.OperationMode.Idempotent, context__);
         // YorN.NO is the definite-assignment placeholder, not a default the device reports.
         YorN LBflagHolder__ = YorN.NO;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -269,14 +269,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getLocalBackupEnable(port, out LBflagHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -293,7 +293,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getPortCamId", Ice.OperationMode.Idempotent, context__);
         int CamIdHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -303,14 +303,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getPortCamId(port, out CamIdHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -327,7 +327,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getPortSwitch", Ice.OperationMode.Idempotent, context__);
         YorN swchHolder__ = YorN.NO;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -337,14 +337,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getPortSwitch(port, out swchHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -362,7 +362,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVPortState", Ice.OperationMode.Idempotent, context__);
         PortStatus statusHolder__ = PortStatus.SigON;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -372,14 +372,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getVPortState(port, out statusHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -397,7 +397,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVinBrightness", Ice.OperationMode.Idempotent, context__);
         int valueHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -407,14 +407,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getVinBrightness(port, out valueHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -432,7 +432,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVinChoma", Ice.OperationMode.Idempotent, context__);
         int valueHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -442,14 +442,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getVinChoma(port, out valueHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -466,7 +466,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVinContrast", Ice.OperationMode.Idempotent, context__);
         int valueHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -476,14 +476,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getVinContrast(port, out valueHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -500,7 +500,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVinLocalBackupElapsed", Ice.OperationMode.Idempotent, context__);
         int valueHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -510,14 +510,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getVinLocalBackupElapsed(port, out valueHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -534,7 +534,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVinLocalBackupLocation", Ice.OperationMode.Idempotent, context__);
         int valueHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -544,14 +544,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getVinLocalBackupLocation(port, out valueHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -568,7 +568,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVinMode", Ice.OperationMode.Idempotent, context__);
         int vmodeHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -578,14 +578,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getVinMode(port, out vmodeHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -606,7 +606,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         int contrastHolder__ = 0;
         int satHolder__ = 0;
         int chomaHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -619,14 +619,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getVinPictureQuality(port, out brHolder__, out contrastHolder__, out satHolder__, out chomaHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -648,7 +648,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVinRedBlueSwapMode", Ice.OperationMode.Idempotent, context__);
         YorN flagHolder__ = YorN.NO;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -658,14 +658,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getVinRedBlueSwapMode(port, out flagHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -682,7 +682,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVinSaturation", Ice.OperationMode.Idempotent, context__);
         int valueHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -692,14 +692,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getVinSaturation(port, out valueHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -716,7 +716,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVinSharpnessMode", Ice.OperationMode.Idempotent, context__);
         YorN flagHolder__ = YorN.NO;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -726,14 +726,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getVinSharpnessMode(port, out flagHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -750,7 +750,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getVinSubtitleFontSize", Ice.OperationMode.Idempotent, context__);
         int valueHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -760,14 +760,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.getVinSubtitleFontSize(port, out valueHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -786,7 +786,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
         // Setters are also marked Idempotent. Because Ice treats such calls as safe to repeat,
         // applying the same setting twice must leave the port as one call would.
         initCurrent__(ref current__, "setAudioCfg", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -798,14 +798,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setAudioCfg(port, Aswch, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -819,7 +819,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setBurninImgNum(int port, int ImgNum, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setBurninImgNum", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -829,14 +829,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setBurninImgNum(port, ImgNum, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -851,7 +851,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setBurninSubtitleCfg(int port, BurninParam BurninSubtitleCfg, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setBurninSubtitleCfg", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -861,14 +861,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setBurninSubtitleCfg(port, BurninSubtitleCfg, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -883,7 +883,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setBurninTimeCfg(int port, BurninParam BurninTimeCfg, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setBurninTimeCfg", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -893,14 +893,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setBurninTimeCfg(port, BurninTimeCfg, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -915,7 +915,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setBurninUnicode(int port, string Unicode, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setBurninUnicode", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -925,14 +925,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setBurninUnicode(port, Unicode, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -946,7 +946,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setLocalBackupEnable(int port, YorN LBflag, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setLocalBackupEnable", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -956,14 +956,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setLocalBackupEnable(port, LBflag, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -977,7 +977,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setPortCamId(int port, int CamId, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setPortCamId", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -987,14 +987,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setPortCamId(port, CamId, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1008,7 +1008,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setPortSwitch(int port, YorN swch, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setPortSwitch", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1018,14 +1018,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setPortSwitch(port, swch, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1039,7 +1039,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setSubtitlesWidth(int port, int width, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setSubtitlesWidth", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1049,14 +1049,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setSubtitlesWidth(port, width, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1070,7 +1070,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setVinBrightness(int port, int value, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinBrightness", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1080,14 +1080,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setVinBrightness(port, value, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1102,7 +1102,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setVinChoma(int port, int value, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinChoma", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1112,14 +1112,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setVinChoma(port, value, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1133,7 +1133,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setVinContrast(int port, int value, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinContrast", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1143,14 +1143,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setVinContrast(port, value, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1164,7 +1164,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setVinLocalBackupAction(int port, int value, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinLocalBackupAction", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1174,14 +1174,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setVinLocalBackupAction(port, value, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1195,7 +1195,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setVinLocalBackupElapsed(int port, int value, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinLocalBackupElapsed", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1205,14 +1205,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setVinLocalBackupElapsed(port, value, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1226,7 +1226,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setVinLocalBackupLocation(int port, int value, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinLocalBackupLocation", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1236,14 +1236,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setVinLocalBackupLocation(port, value, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1257,7 +1257,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setVinMode(int port, int vmode, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinMode", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1267,14 +1267,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setVinMode(port, vmode, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1288,7 +1288,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setVinPictureQuality(int port, int br, int contrast, int sat, int choma, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinPictureQuality", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1300,14 +1300,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setVinPictureQuality(port, br, contrast, sat, choma, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1321,7 +1321,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setVinRedBlueSwapMode(int port, YorN flag, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinRedBlueSwapMode", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1331,14 +1331,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setVinRedBlueSwapMode(port, flag, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1352,7 +1352,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setVinSaturation(int port, int value, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinSaturation", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1362,14 +1362,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setVinSaturation(port, value, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1383,7 +1383,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setVinSharpnessMode(int port, YorN flag, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinSharpnessMode", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1393,14 +1393,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setVinSharpnessMode(port, flag, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1415,7 +1415,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setVinStreamAction(int port, int value, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinStreamAction", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1425,14 +1425,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setVinStreamAction(port, value, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -1446,7 +1446,7 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
     public void setVinSubtitleFontSize(int port, int value, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setVinSubtitleFontSize", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             portmanage servant__ = null;
             try {
                 servant__ = (portmanage)obj__;
@@ -1456,14 +1456,14 @@ public sealed class portmanageDelD_ : Ice.ObjectDelD_, portmanageDel_ {
             servant__.setVinSubtitleFontSize(port, value, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;

@@ -11,7 +11,7 @@ public sealed class ptzDelD_ : Ice.ObjectDelD_, ptzDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getPTZCfg", Ice.OperationMode.Idempotent, context__);
         PTZParam ptzparameterHolder__ = default(PTZParam);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             ptz servant__ = null;
             try {
                 servant__ = (ptz)obj__;
@@ -21,14 +21,14 @@ public sealed class ptzDelD_ : Ice.ObjectDelD_, ptzDel_ {
             servant__.getPTZCfg(out ptzparameterHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -42,7 +42,7 @@ public sealed class ptzDelD_ : Ice.ObjectDelD_, ptzDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getPTZFlipCfg", Ice.OperationMode.Idempotent, context__);
         PTZFlipCfg ptzflipsettingHolder__ = default(PTZFlipCfg);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             ptz servant__ = null;
             try {
                 servant__ = (ptz)obj__;
@@ -52,14 +52,14 @@ public sealed class ptzDelD_ : Ice.ObjectDelD_, ptzDel_ {
             servant__.getPTZFlipCfg(out ptzflipsettingHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -72,7 +72,7 @@ public sealed class ptzDelD_ : Ice.ObjectDelD_, ptzDel_ {
     public void setPTZCfg(PTZParam ptzparameter, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setPTZCfg", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             ptz servant__ = null;
             try {
                 servant__ = (ptz)obj__;
@@ -82,14 +82,14 @@ public sealed class ptzDelD_ : Ice.ObjectDelD_, ptzDel_ {
             servant__.setPTZCfg(ptzparameter, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -100,7 +100,7 @@ public sealed class ptzDelD_ : Ice.ObjectDelD_, ptzDel_ {
     public void setPTZFlipCfg(PTZFlipCfg ptzflipsetting, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setPTZFlipCfg", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             ptz servant__ = null;
             try {
                 servant__ = (ptz)obj__;
@@ -110,14 +110,14 @@ public sealed class ptzDelD_ : Ice.ObjectDelD_, ptzDel_ {
             servant__.setPTZFlipCfg(ptzflipsetting, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;

@@ -16,7 +16,7 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getConState", Ice.OperationMode.Idempotent, context__);
         ConState stateHolder__ = ConState.CONNECTED;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             rtmpcfg servant__ = null;
             try {
                 servant__ = (rtmpcfg)obj__;
@@ -26,14 +26,14 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
             servant__.getConState(out stateHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -47,7 +47,7 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getRtmpAppName", Ice.OperationMode.Idempotent, context__);
         string appnameHolder__ = null;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             rtmpcfg servant__ = null;
             try {
                 servant__ = (rtmpcfg)obj__;
@@ -57,14 +57,14 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
             servant__.getRtmpAppName(port, out appnameHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -78,7 +78,7 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getRtmpPlayURL", Ice.OperationMode.Idempotent, context__);
         string urlStringHolder__ = null;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             rtmpcfg servant__ = null;
             try {
                 servant__ = (rtmpcfg)obj__;
@@ -88,14 +88,14 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
             servant__.getRtmpPlayURL(out urlStringHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -109,7 +109,7 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getRtmpStreamName", Ice.OperationMode.Idempotent, context__);
         string streamnameHolder__ = null;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             rtmpcfg servant__ = null;
             try {
                 servant__ = (rtmpcfg)obj__;
@@ -119,14 +119,14 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
             servant__.getRtmpStreamName(port, out streamnameHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -140,7 +140,7 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getRtmpSvrIP", Ice.OperationMode.Idempotent, context__);
         string ipStringHolder__ = null;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             rtmpcfg servant__ = null;
             try {
                 servant__ = (rtmpcfg)obj__;
@@ -150,14 +150,14 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
             servant__.getRtmpSvrIP(port, out ipStringHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -170,7 +170,7 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
     public void setRtmpAppName(int port, string appname, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setRtmpAppName", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             rtmpcfg servant__ = null;
             try {
                 servant__ = (rtmpcfg)obj__;
@@ -180,14 +180,14 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
             servant__.setRtmpAppName(port, appname, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -198,7 +198,7 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
     public void setRtmpPlayURL(string urlString, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setRtmpPlayURL", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             rtmpcfg servant__ = null;
             try {
                 servant__ = (rtmpcfg)obj__;
@@ -208,14 +208,14 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
             servant__.setRtmpPlayURL(urlString, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -226,7 +226,7 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
     public void setRtmpStreamName(int port, string streamname, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setRtmpStreamName", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             rtmpcfg servant__ = null;
             try {
                 servant__ = (rtmpcfg)obj__;
@@ -236,14 +236,14 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
             servant__.setRtmpStreamName(port, streamname, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -254,7 +254,7 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
     public void setRtmpSvrIP(int port, string ipString, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setRtmpSvrIP", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             rtmpcfg servant__ = null;
             try {
                 servant__ = (rtmpcfg)obj__;
@@ -264,14 +264,14 @@ public sealed class rtmpcfgDelD_ : Ice.ObjectDelD_, rtmpcfgDel_ {
             servant__.setRtmpSvrIP(port, ipString, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;

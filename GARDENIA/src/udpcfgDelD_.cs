@@ -12,7 +12,7 @@ public sealed class udpcfgDelD_ : Ice.ObjectDelD_, udpcfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getUdpDestIp", Ice.OperationMode.Idempotent, context__);
         string ipStringHolder__ = null;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             udpcfg servant__ = null;
             try {
                 servant__ = (udpcfg)obj__;
@@ -22,14 +22,14 @@ public sealed class udpcfgDelD_ : Ice.ObjectDelD_, udpcfgDel_ {
             servant__.getUdpDestIp(port, out ipStringHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -43,7 +43,7 @@ public sealed class udpcfgDelD_ : Ice.ObjectDelD_, udpcfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getUdpDestPort", Ice.OperationMode.Idempotent, context__);
         int udpportHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             udpcfg servant__ = null;
             try {
                 servant__ = (udpcfg)obj__;
@@ -53,14 +53,14 @@ public sealed class udpcfgDelD_ : Ice.ObjectDelD_, udpcfgDel_ {
             servant__.getUdpDestPort(port, out udpportHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -74,7 +74,7 @@ public sealed class udpcfgDelD_ : Ice.ObjectDelD_, udpcfgDel_ {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "getUdpMTU", Ice.OperationMode.Idempotent, context__);
         int MaxUnitSizeHolder__ = 0;
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             udpcfg servant__ = null;
             try {
                 servant__ = (udpcfg)obj__;
@@ -84,14 +84,14 @@ public sealed class udpcfgDelD_ : Ice.ObjectDelD_, udpcfgDel_ {
             servant__.getUdpMTU(out MaxUnitSizeHolder__, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -104,7 +104,7 @@ public sealed class udpcfgDelD_ : Ice.ObjectDelD_, udpcfgDel_ {
     public void setUdpDestIp(int port, string ipString, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setUdpDestIp", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             udpcfg servant__ = null;
             try {
                 servant__ = (udpcfg)obj__;
@@ -114,14 +114,14 @@ public sealed class udpcfgDelD_ : Ice.ObjectDelD_, udpcfgDel_ {
             servant__.setUdpDestIp(port, ipString, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -132,7 +132,7 @@ public sealed class udpcfgDelD_ : Ice.ObjectDelD_, udpcfgDel_ {
     public void setUdpDestPort(int port, int udpport, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setUdpDestPort", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             udpcfg servant__ = null;
             try {
                 servant__ = (udpcfg)obj__;
@@ -142,14 +142,14 @@ public sealed class udpcfgDelD_ : Ice.ObjectDelD_, udpcfgDel_ {
             servant__.setUdpDestPort(port, udpport, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
@@ -160,7 +160,7 @@ public sealed class udpcfgDelD_ : Ice.ObjectDelD_, udpcfgDel_ {
     public void setUdpMTU(int MaxUnitSize, Dictionary<string, string> context__) {
         Ice.Current current__ = new Ice.Current();
         initCurrent__(ref current__, "setUdpMTU", Ice.OperationMode.Idempotent, context__);
-        IceInternal.Direct.RunDelegate direct__ = delegate (Ice.Object obj__) {
+        IceInternal.Direct.RunDelegate run__ = delegate (Ice.Object obj__) {
             udpcfg servant__ = null;
             try {
                 servant__ = (udpcfg)obj__;
@@ -170,14 +170,14 @@ public sealed class udpcfgDelD_ : Ice.ObjectDelD_, udpcfgDel_ {
             servant__.setUdpMTU(MaxUnitSize, current__);
             return Ice.DispatchStatus.DispatchOK;
         };
-        IceInternal.Direct direct__2 = null;
+        IceInternal.Direct direct__ = null;
         try {
-            direct__2 = new IceInternal.Direct(current__, direct__);
+            direct__ = new IceInternal.Direct(current__, run__);
             try {
-                Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                 System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
             } finally {
-                direct__2.destroy();
+                direct__.destroy();
             }
         } catch (Ice.SystemException) {
             throw;
