@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Net.Sockets;
-using Miredex.Data;
 using Ice;
 
 namespace GARDENIA
