@@ -96,13 +96,13 @@ namespace DevManage
             int.TryParse(txtCamID.Text, out info.portCfg[nPort].camID);
 
             //embedded audio
-            if (0 == (int)combAudioChannel.SelectedIndex)
+            if (0 == combAudioChannel.SelectedIndex)
                 info.portCfg[nPort].auSwch = AudioType.MONOR;
-            else if (1 == (int)combAudioChannel.SelectedIndex)
+            else if (1 == combAudioChannel.SelectedIndex)
                 info.portCfg[nPort].auSwch = AudioType.NONE;
-            else if (2 == (int)combAudioChannel.SelectedIndex)
+            else if (2 == combAudioChannel.SelectedIndex)
                 info.portCfg[nPort].auSwch = AudioType.STEREO;
-            else if (3 == (int)combAudioChannel.SelectedIndex)
+            else if (3 == combAudioChannel.SelectedIndex)
                 info.portCfg[nPort].auSwch = AudioType.MONOL;
             
             //encode frame rate
@@ -123,32 +123,32 @@ namespace DevManage
             info.portCfg[nPort].burinParam_sub.coordinateY = Convert.ToInt32(txtSubYCrdnt.Text);
             info.portCfg[nPort].burinParam_tm.coordinateX = Convert.ToInt32(txtTmXCrdnt.Text);
             info.portCfg[nPort].burinParam_tm.coordinateY = Convert.ToInt32(txtTmYCrdnt.Text);
-            if (0 == (int)combSubAlignX.SelectedIndex)
+            if (0 == combSubAlignX.SelectedIndex)
                 info.portCfg[nPort].burinParam_sub.XAlign = AlignMode.LeftAlign;
-            else if (1 == (int)combSubAlignX.SelectedIndex)
+            else if (1 == combSubAlignX.SelectedIndex)
                 info.portCfg[nPort].burinParam_sub.XAlign = AlignMode.RightAlign;
-            else if (2 == (int)combSubAlignX.SelectedIndex)
+            else if (2 == combSubAlignX.SelectedIndex)
                 info.portCfg[nPort].burinParam_sub.XAlign = AlignMode.CenterAlign;
 
-            if (0 == (int)combSubAlignY.SelectedIndex)
+            if (0 == combSubAlignY.SelectedIndex)
                 info.portCfg[nPort].burinParam_sub.YAlign = AlignMode.TopAlign;
-            else if (1 == (int)combSubAlignY.SelectedIndex)
+            else if (1 == combSubAlignY.SelectedIndex)
                 info.portCfg[nPort].burinParam_sub.YAlign = AlignMode.BottomAlign;                
-            else if (2 == (int)combSubAlignY.SelectedIndex)
+            else if (2 == combSubAlignY.SelectedIndex)
                 info.portCfg[nPort].burinParam_sub.YAlign = AlignMode.CenterAlign;
 
-            if (0 == (int)combTmAlignX.SelectedIndex)
+            if (0 == combTmAlignX.SelectedIndex)
                 info.portCfg[nPort].burinParam_tm.XAlign = AlignMode.LeftAlign;
-            else if (1 == (int)combTmAlignX.SelectedIndex)
+            else if (1 == combTmAlignX.SelectedIndex)
                 info.portCfg[nPort].burinParam_tm.XAlign = AlignMode.RightAlign;
-            else if (2 == (int)combTmAlignX.SelectedIndex)
+            else if (2 == combTmAlignX.SelectedIndex)
                 info.portCfg[nPort].burinParam_tm.XAlign = AlignMode.CenterAlign;
 
-            if (0 == (int)combTmAlignY.SelectedIndex)
+            if (0 == combTmAlignY.SelectedIndex)
                 info.portCfg[nPort].burinParam_tm.YAlign = AlignMode.TopAlign;
-            else if (1 == (int)combTmAlignY.SelectedIndex)
+            else if (1 == combTmAlignY.SelectedIndex)
                 info.portCfg[nPort].burinParam_tm.YAlign = AlignMode.BottomAlign;
-            else if (2 == (int)combTmAlignY.SelectedIndex)
+            else if (2 == combTmAlignY.SelectedIndex)
                 info.portCfg[nPort].burinParam_tm.YAlign = AlignMode.CenterAlign;           
             
             info.portCfg[nPort].burninUnicode = txtSubtitle.Text;
@@ -266,32 +266,32 @@ namespace DevManage
                 rdioBtn_manualAlignTm.Checked = true;
             }
 
-            if ((int)AlignMode.LeftAlign == (int)portCfg.burinParam_sub.XAlign)
+            if (AlignMode.LeftAlign == portCfg.burinParam_sub.XAlign)
                 combSubAlignX.SelectedIndex = 0;
-            else if ((int)AlignMode.RightAlign == (int)portCfg.burinParam_sub.XAlign)
+            else if (AlignMode.RightAlign == portCfg.burinParam_sub.XAlign)
                 combSubAlignX.SelectedIndex = 1;
-            else if ((int)AlignMode.CenterAlign == (int)portCfg.burinParam_sub.XAlign)
+            else if (AlignMode.CenterAlign == portCfg.burinParam_sub.XAlign)
                 combSubAlignX.SelectedIndex = 2;
 
-            if ((int)AlignMode.TopAlign == (int)portCfg.burinParam_sub.YAlign)
+            if (AlignMode.TopAlign == portCfg.burinParam_sub.YAlign)
                 combSubAlignY.SelectedIndex = 0;
-            else if ((int)AlignMode.BottomAlign == (int)portCfg.burinParam_sub.YAlign)
+            else if (AlignMode.BottomAlign == portCfg.burinParam_sub.YAlign)
                 combSubAlignY.SelectedIndex = 1;
-            else if ((int)AlignMode.CenterAlign == (int)portCfg.burinParam_sub.YAlign)
+            else if (AlignMode.CenterAlign == portCfg.burinParam_sub.YAlign)
                 combSubAlignY.SelectedIndex = 2;
 
-            if ((int)AlignMode.LeftAlign == (int)portCfg.burinParam_tm.XAlign)
+            if (AlignMode.LeftAlign == portCfg.burinParam_tm.XAlign)
                 combTmAlignX.SelectedIndex = 0;
-            else if ((int)AlignMode.RightAlign == (int)portCfg.burinParam_tm.XAlign)
+            else if (AlignMode.RightAlign == portCfg.burinParam_tm.XAlign)
                 combTmAlignX.SelectedIndex = 1;
-            else if ((int)AlignMode.CenterAlign == (int)portCfg.burinParam_tm.XAlign)
+            else if (AlignMode.CenterAlign == portCfg.burinParam_tm.XAlign)
                 combTmAlignX.SelectedIndex = 2;
 
-            if ((int)AlignMode.TopAlign == (int)portCfg.burinParam_tm.YAlign)
+            if (AlignMode.TopAlign == portCfg.burinParam_tm.YAlign)
                 combTmAlignY.SelectedIndex = 0;
-            else if ((int)AlignMode.BottomAlign == (int)portCfg.burinParam_tm.YAlign)
+            else if (AlignMode.BottomAlign == portCfg.burinParam_tm.YAlign)
                 combTmAlignY.SelectedIndex = 1;
-            else if ((int)AlignMode.CenterAlign == (int)portCfg.burinParam_tm.YAlign)
+            else if (AlignMode.CenterAlign == portCfg.burinParam_tm.YAlign)
                 combTmAlignY.SelectedIndex = 2;
             
             txtSubtitle.Text = portCfg.burninUnicode;

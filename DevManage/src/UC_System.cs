@@ -320,7 +320,7 @@ namespace DevManage
             {
                 if(m_device.m_devInfo.portCfg[i].en == GARDENIA.YorN.NO)
                     continue;
-                switch ((int)(m_device.m_devInfo.portCfg[i].spType))
+                switch (m_device.m_devInfo.portCfg[i].spType)
                 {
                     case (int)(GARDENIA.StreamingProtocol.RTMP):
                         {
