@@ -34,13 +34,10 @@ namespace DevManage
             combVinMode.Items.Clear();
             string strName;
 
-            VinMode mode;
-
             // vModesPorts is indexed by port, which the PortNum setter keeps in 0..3. The first
             // mode is selected afterwards, so the list must not be empty.
-            foreach (VinMode value in VideoType.vModesPorts[m_nPortNum])
+            foreach (VinMode mode in VideoType.vModesPorts[m_nPortNum])
             {
-                mode = value;
                 strName = VideoType.GetVModeName(mode);
                 combVinMode.Items.Add(strName);
             }
@@ -515,11 +512,9 @@ namespace DevManage
             VinMode mode = VideoType.vModesPorts[m_nPortNum][combVinMode.SelectedIndex];
            VideoFormat[] vFmts = VideoType.GetVModeFmts(mode);
            combVinFmt.Items.Clear();
-            VideoFormat vFmt;
             string strName;
-            foreach (VideoFormat value in vFmts)
+            foreach (VideoFormat vFmt in vFmts)
             {
-               vFmt = value;    
                 strName = VideoType.GetVFmtName(vFmt);
                 combVinFmt.Items.Add(strName);
             }
