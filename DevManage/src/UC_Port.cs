@@ -367,7 +367,7 @@ namespace DevManage
             else
             {
                 // On these device types only port 0 can be switched on or off from the panel.
-                if (IsDeviceType("EHE6500") || IsDeviceType("HVS1002") || IsDeviceType("EHE6600"))
+                if (IsDeviceType(Device.STR_PREFIX_HD) || IsDeviceType(Device.STR_THUNI_2) || IsDeviceType(Device.STR_EHE6600))
                 {                   
                     checkEnable.Enabled = false;
                 }
@@ -383,7 +383,7 @@ namespace DevManage
             }
             else
             {
-                if (IsDeviceType("HVS1001") || IsDeviceType("HVS1002"))
+                if (IsDeviceType(Device.STR_THUNI_1) || IsDeviceType(Device.STR_THUNI_2))
                 {                    
                     checkLocalBackup.Enabled = true;
                 }
