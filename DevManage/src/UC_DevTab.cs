@@ -161,7 +161,7 @@ namespace DevManage
 
             if (IsSubEnable(0) || IsSubEnable(1) || IsSubEnable(2))
             {
-                if (!dosub2())  return;
+                if (!UploadSubtitles())  return;
             }
 
             if (!m_device.SetInfo(m_strIP))
@@ -193,7 +193,7 @@ namespace DevManage
             Reboot();
         }
 
-        private bool dosub2()
+        private bool UploadSubtitles()
         {
             string filename = "font1.dot";
                 
