@@ -241,9 +241,7 @@ namespace DevManage
 
         private void btnFetchMP4_Click(object sender, EventArgs e)
         {
-            string strFTPServerParth = m_strIP;
-
-            string url = "ftp://mp4:mp4@" + strFTPServerParth;
+            string url = "ftp://mp4:mp4@" + m_strIP;
             System.Diagnostics.Process p = new System.Diagnostics.Process();
             try
             {
