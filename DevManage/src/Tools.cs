@@ -462,8 +462,8 @@ namespace DevManage
             // This works out to m = Lcnt, the count of cells; a subtitle with ink only in cell 0
             // gives 1, and one with no ink 0.
             m = Lcnt * 32;
-            int width = m % 32 == 0 ? 0 : 1;
-            m = m / 32 + width;
+            int roundUp = m % 32 == 0 ? 0 : 1;
+            m = m / 32 + roundUp;
             portCfg.subtitlesWidth = m;
             k = 0;
             for (i = 0; i < 128 * 256; i += 4)
