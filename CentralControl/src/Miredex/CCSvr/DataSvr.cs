@@ -44,11 +44,11 @@ namespace Miredex.CCSvr
                 m_strIP = strIP;
                 m_ic = Ice.Util.initialize();
 
-                Ice.ObjectPrx b0 = GetObjectPrx(strDataSvr);
+                Ice.ObjectPrx prx = GetObjectPrx(strDataSvr);
 
                 // checkedCast asks the server whether the object has the DataSvr type, so a wrong
                 // identity gives a null proxy and Open returns false.
-                m_dataSvrPrx = DataSvrPrxHelper.checkedCast(b0);
+                m_dataSvrPrx = DataSvrPrxHelper.checkedCast(prx);
                 return null != m_dataSvrPrx;
             }
             catch (Exception e)

@@ -65,11 +65,11 @@ namespace Miredex.CCSvr
                 m_strIP = strIP;
                 m_ic = Ice.Util.initialize();
 
-                Ice.ObjectPrx b0 = GetObjectPrx(STR_IDENTITY_NAME);
+                Ice.ObjectPrx prx = GetObjectPrx(STR_IDENTITY_NAME);
 
                 // checkedCast returns null if the object is not a StreamSwitch, and Connect then
                 // fails.
-                m_streamSwitchPrx = StreamSwitchPrxHelper.checkedCast(b0);
+                m_streamSwitchPrx = StreamSwitchPrxHelper.checkedCast(prx);
                 if (null == m_streamSwitchPrx) throw new Exception(STR_IDENTITY_NAME + " not found");
 
                 m_strLastError = string.Format("Connect().ip={0} [OK]", m_strIP);
