@@ -132,21 +132,21 @@ namespace CentralControl {
                     }
                     IceInternal.BasicStream is__ = outCall__.istr();
                     is__.startReadEncaps();
-                    int szA_1145;
-                    szA_1145 = is__.readSize();
+                    int szx__;
+                    szx__ = is__.readSize();
                     // Starts the sequence check with a minimum element size of 1, so a count
                     // larger than the remaining bytes fails before the array is allocated.
-                    is__.startSeq(szA_1145, 1);
+                    is__.startSeq(szx__, 1);
                     // An empty sequence gives a zero-length array, never null.
-                    strResultTable = new string[szA_1145][];
-                    for (int i3A_1145 = 0; i3A_1145 < szA_1145; i3A_1145++)
+                    strResultTable = new string[szx__][];
+                    for (int ix__ = 0; ix__ < szx__; ix__++)
                     {
                         // Each row is decoded by RowHelper; endElement keeps the sequence size
                         // check in step with each row.
-                        strResultTable[i3A_1145] = RowHelper.read(is__);
+                        strResultTable[ix__] = RowHelper.read(is__);
                         is__.endElement();
                     }
-                    is__.endSeq(szA_1145);
+                    is__.endSeq(szx__);
                     int ret__;
                     // The int result follows the table on the wire, so it must be read after the
                     // sequence.
