@@ -48,14 +48,14 @@ namespace Miredex.Data
 		public int IniReadValueInt(string Section,string Key)
 		{
 			// A missing or non-numeric value reads as 0, so 0 cannot be told apart from "not set".
-			string temp2="";
+			string strValue="";
 			int nRe=0;
 			StringBuilder   temp   =   new   StringBuilder(500);
 			GetPrivateProfileString(Section,Key,"",temp,temp.Capacity,this.m_strIniPath); 
-			temp2=temp.ToString();
+			strValue=temp.ToString();
 			try
 			{
-				nRe=Convert.ToInt32(temp2);
+				nRe=Convert.ToInt32(strValue);
 			}
 			catch(Exception)
 			{
