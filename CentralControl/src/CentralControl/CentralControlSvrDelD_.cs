@@ -15,7 +15,7 @@ namespace CentralControl {
             this.initCurrent__(ref current__, "SendSerialData", Ice.OperationMode.Idempotent, context__);
             byte[] bufRecvHolder__ = null;
             int nRecvLenHolder__ = 0;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 CentralControlSvr servant__ = null;
                 try
@@ -29,18 +29,18 @@ namespace CentralControl {
                 servant__.SendSerialData(strIp, baudRate, bufSend, nSendLen, nExpectLen, out bufRecvHolder__, out nRecvLenHolder__, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)

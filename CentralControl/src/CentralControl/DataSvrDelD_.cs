@@ -11,7 +11,7 @@ namespace CentralControl {
             Ice.Current current__ = new Ice.Current();
             this.initCurrent__(ref current__, "ExeScalar", Ice.OperationMode.Idempotent, context__);
             string result__ = null;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 DataSvr servant__ = null;
                 try
@@ -25,18 +25,18 @@ namespace CentralControl {
                 result__ = servant__.ExeScalar(strSql, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)
@@ -55,7 +55,7 @@ namespace CentralControl {
             Ice.Current current__ = new Ice.Current();
             this.initCurrent__(ref current__, "ExecuteNonQuery", Ice.OperationMode.Idempotent, context__);
             int result__ = 0;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 DataSvr servant__ = null;
                 try
@@ -69,18 +69,18 @@ namespace CentralControl {
                 result__ = servant__.ExecuteNonQuery(strSql, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)
@@ -103,7 +103,7 @@ namespace CentralControl {
             this.initCurrent__(ref current__, "Fill", Ice.OperationMode.Idempotent, context__);
             string[][] strResultTableHolder__ = null;
             int result__ = 0;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 DataSvr servant__ = null;
                 try
@@ -117,18 +117,18 @@ namespace CentralControl {
                 result__ = servant__.Fill(strSql, out strResultTableHolder__, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)
@@ -148,7 +148,7 @@ namespace CentralControl {
             Ice.Current current__ = new Ice.Current();
             this.initCurrent__(ref current__, "GetState", Ice.OperationMode.Idempotent, context__);
             bool result__ = false;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 DataSvr servant__ = null;
                 try
@@ -162,18 +162,18 @@ namespace CentralControl {
                 result__ = servant__.GetState(current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)

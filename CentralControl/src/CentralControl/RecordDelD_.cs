@@ -12,7 +12,7 @@ namespace CentralControl {
             this.initCurrent__(ref current__, "GetRemainTime", Ice.OperationMode.Idempotent, context__);
             int nRemainSecondHolder__ = 0;
             bool result__ = false;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 Record servant__ = null;
                 try
@@ -26,18 +26,18 @@ namespace CentralControl {
                 result__ = servant__.GetRemainTime(nRecordID, out nRemainSecondHolder__, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)
@@ -57,7 +57,7 @@ namespace CentralControl {
             Ice.Current current__ = new Ice.Current();
             this.initCurrent__(ref current__, "RecordAppend", Ice.OperationMode.Idempotent, context__);
             bool result__ = false;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 Record servant__ = null;
                 try
@@ -71,18 +71,18 @@ namespace CentralControl {
                 result__ = servant__.RecordAppend(nRecordID, nSecond, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)
@@ -101,7 +101,7 @@ namespace CentralControl {
             Ice.Current current__ = new Ice.Current();
             this.initCurrent__(ref current__, "RecordPause", Ice.OperationMode.Idempotent, context__);
             bool result__ = false;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 Record servant__ = null;
                 try
@@ -115,18 +115,18 @@ namespace CentralControl {
                 result__ = servant__.RecordPause(nRecordID, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)
@@ -145,7 +145,7 @@ namespace CentralControl {
             Ice.Current current__ = new Ice.Current();
             this.initCurrent__(ref current__, "RecordResume", Ice.OperationMode.Idempotent, context__);
             bool result__ = false;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 Record servant__ = null;
                 try
@@ -159,18 +159,18 @@ namespace CentralControl {
                 result__ = servant__.RecordResume(nRecordID, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)
@@ -194,7 +194,7 @@ namespace CentralControl {
             this.initCurrent__(ref current__, "RecordStart", Ice.OperationMode.Idempotent, context__);
             int nRecordIDHolder__ = 0;
             bool result__ = false;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 Record servant__ = null;
                 try
@@ -208,18 +208,18 @@ namespace CentralControl {
                 result__ = servant__.RecordStart(strStreamName, nSecond, strParams, out nRecordIDHolder__, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)
@@ -239,7 +239,7 @@ namespace CentralControl {
             Ice.Current current__ = new Ice.Current();
             this.initCurrent__(ref current__, "RecordStop", Ice.OperationMode.Idempotent, context__);
             bool result__ = false;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 Record servant__ = null;
                 try
@@ -253,18 +253,18 @@ namespace CentralControl {
                 result__ = servant__.RecordStop(nRecordID, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)

@@ -19,7 +19,7 @@ namespace CentralControl {
             string strDesIPHolder__ = null;
             string strDesStreamNameHolder__ = null;
             bool result__ = false;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 StreamSwitch servant__ = null;
                 try
@@ -33,18 +33,18 @@ namespace CentralControl {
                 result__ = servant__.GetPublishParams(out strSrcIPHolder__, out strSrcStreamNameHolder__, out strDesIPHolder__, out strDesStreamNameHolder__, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)
@@ -67,7 +67,7 @@ namespace CentralControl {
             Ice.Current current__ = new Ice.Current();
             this.initCurrent__(ref current__, "Ping", Ice.OperationMode.Normal, context__);
             int result__ = 0;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 StreamSwitch servant__ = null;
                 try
@@ -81,18 +81,18 @@ namespace CentralControl {
                 result__ = servant__.Ping(nValue, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)
@@ -111,7 +111,7 @@ namespace CentralControl {
             Ice.Current current__ = new Ice.Current();
             this.initCurrent__(ref current__, "RePublish", Ice.OperationMode.Idempotent, context__);
             bool result__ = false;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 StreamSwitch servant__ = null;
                 try
@@ -125,18 +125,18 @@ namespace CentralControl {
                 result__ = servant__.RePublish(strSrcIP, strSrcStreamName, strDesIP, strDesStreamName, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)
@@ -155,7 +155,7 @@ namespace CentralControl {
             Ice.Current current__ = new Ice.Current();
             this.initCurrent__(ref current__, "UnPublish", Ice.OperationMode.Idempotent, context__);
             bool result__ = false;
-            IceInternal.Direct.RunDelegate direct__ = delegate(Ice.Object obj__)
+            IceInternal.Direct.RunDelegate run__ = delegate(Ice.Object obj__)
             {
                 StreamSwitch servant__ = null;
                 try
@@ -169,18 +169,18 @@ namespace CentralControl {
                 result__ = servant__.UnPublish(strSrcIP, strDesIP, current__);
                 return Ice.DispatchStatus.DispatchOK;
             };
-            IceInternal.Direct direct__2 = null;
+            IceInternal.Direct direct__ = null;
             try
             {
-                direct__2 = new IceInternal.Direct(current__, direct__);
+                direct__ = new IceInternal.Direct(current__, run__);
                 try
                 {
-                    Ice.DispatchStatus status__ = direct__2.servant().collocDispatch__(direct__2);
+                    Ice.DispatchStatus status__ = direct__.servant().collocDispatch__(direct__);
                     System.Diagnostics.Debug.Assert(status__ == Ice.DispatchStatus.DispatchOK);
                 }
                 finally
                 {
-                    direct__2.destroy();
+                    direct__.destroy();
                 }
             }
             catch (Ice.SystemException)
