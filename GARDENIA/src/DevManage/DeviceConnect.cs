@@ -44,9 +44,7 @@ namespace DevManage
         public GARDENIA.YorN            vbrEn;
 
         /// <summary>
-        /// Each array has four slots. The struct arrays start as default zeroed values, but udpCfg
-        /// and portCfg start as four null references that must be filled before any element is
-        /// used.
+        /// Each array has four slots, each starting as a default zeroed struct.
         /// </summary>
         public UdpCfg[] udpCfg = new UdpCfg[4];
         //主副码流，最好用2个变量来跟踪会好点。因为如果用4个变量的话，你只知道有4个码流，但不知道每个码流具体的用途。
