@@ -28,7 +28,7 @@ namespace DevManage
         /// Handles btnOK and, as AcceptButton, the Enter key. Cancel closes without running it, so
         /// m_strRetn stays "".
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnOK_Click(object sender, EventArgs e)
         {
             if (m_frmType == FrmType.SetIP)
             {
